@@ -1,0 +1,9 @@
+namespace TurkeyOffline2011.Components
+{
+    /// <summary>
+    /// This class has no members.
+    /// </summary>
+    public class ServiceAgent
+    {
+    }
+}
