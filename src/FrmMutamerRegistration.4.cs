@@ -573,7 +573,7 @@ namespace TurkeyOffline2011
                 m_Mutamers.ApplyFilter("DSN = 0 AND PN = '" + tbNumber.Text.Replace("'", "''") + "'", "");
                 if (dvMutamers.Count != 0)
                 {
-                    if (action == ActionType.Add ||((oldPassNumber != tbNumber.Text && (action == ActionType.Update))))
+                    if (action == ActionType.New ||((oldPassNumber != tbNumber.Text && (action == ActionType.Update))))
                     {
                         MessageBox.Show(SystemMessages.errMsg59);
                         eProvider.SetError(tbNumber, SystemMessages.errMsg59);

@@ -6,7 +6,6 @@ using TurkeyOffline2011.Components;
 using TurkeyOffline2011.DAL;
 using TurkeyOffline2011.Reports;
 using System.Threading;
-using TurkeyOffline2011.Resources;
 using TurkeyOffline2011.Util;
 
 

@@ -129,7 +129,7 @@ namespace TurkeyOffline2011
         private void btnView_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.OK;
-            ReportSelected = rbMutamer.Checked ? ReportType.MUTAMER : ReportType.SECURITY;
+            ReportSelected = rbMutamer.Checked ? ReportType.MutamerReport : ReportType.SecurityReport;
         }
     }
 }

@@ -179,6 +179,8 @@ namespace TurkeyOffline2011.Components
                 // 2 to read back as the same value.
                 row.m_Language = Language;
                 row.DefaultTitle = MyUtil.ToInt(DefaultTitle);
+                // LoadConfig reads DefaultEducation before the other defaults, so it is written too.
+                row.DefaultEducation = MyUtil.ToInt(DefaultEducation);
                 // These defaults are stored as integers, so each string must hold a number; any
                 // exception here is swallowed by the empty catch.
                 row.DefaultNationality = int.Parse(DefaultNationality);

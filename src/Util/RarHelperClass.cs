@@ -51,4 +51,12 @@ namespace TurkeyOffline2011.Util
             this.fileInfo = fileInfo;
         }
     }
+
+    public class RARFileInfo
+    {
+    }
+
+    public class ExtractionProgressEventArgs
+    {
+    }
 }
