@@ -162,10 +162,7 @@ namespace TurkeyOffline2011.Components
                 // The view is left filtered to this group after the call, and anything bound to
                 // DV_Mutamers sees only these rows.
                 DV_Mutamers.RowFilter = " MIG = " + groupID;
-                // Count is read again on every pass, and Delete may drop rows from the filtered
-                // view while the loop runs; when that happens, i++ steps over the row that moved
-                // into slot i.
-                for (int i = 0; i < DV_Mutamers.Count; i++)
+                for (int i = DV_Mutamers.Count - 1; i >= 0; i--)
                 {
                     DV_Mutamers[i].Delete();
                 }
