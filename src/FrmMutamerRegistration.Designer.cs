@@ -1861,10 +1861,7 @@ namespace TurkeyOffline2011
             this.tabPageMutamerInfo.Controls.Add(this.gbCurrentAddressInfo);
             this.tabPageMutamerInfo.Controls.Add(this.gbOtherInfo);
             this.tabPageMutamerInfo.Controls.Add(this.gbPassportInfo);
-            this.eProvider.SetError(this.tabPageMutamerInfo, resources.GetString("tabPageMutamerInfo.Error"));
             this.tabPageMutamerInfo.Font = null;
-            this.eProvider.SetIconAlignment(this.tabPageMutamerInfo, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageMutamerInfo.IconAlignment"))));
-            this.eProvider.SetIconPadding(this.tabPageMutamerInfo, ((int)(resources.GetObject("tabPageMutamerInfo.IconPadding"))));
             this.tabPageMutamerInfo.Name = "tabPageMutamerInfo";
             this.toolTip1.SetToolTip(this.tabPageMutamerInfo, resources.GetString("tabPageMutamerInfo.ToolTip"));
             this.tabPageMutamerInfo.UseVisualStyleBackColor = true;
@@ -1901,10 +1898,7 @@ namespace TurkeyOffline2011
             resources.ApplyResources(this.tabPageMutamerList, "tabPageMutamerList");
             this.tabPageMutamerList.BackgroundImage = null;
             this.tabPageMutamerList.Controls.Add(this.lvMutamers);
-            this.eProvider.SetError(this.tabPageMutamerList, resources.GetString("tabPageMutamerList.Error"));
             this.tabPageMutamerList.Font = null;
-            this.eProvider.SetIconAlignment(this.tabPageMutamerList, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPageMutamerList.IconAlignment"))));
-            this.eProvider.SetIconPadding(this.tabPageMutamerList, ((int)(resources.GetObject("tabPageMutamerList.IconPadding"))));
             this.tabPageMutamerList.Name = "tabPageMutamerList";
             this.toolTip1.SetToolTip(this.tabPageMutamerList, resources.GetString("tabPageMutamerList.ToolTip"));
             this.tabPageMutamerList.UseVisualStyleBackColor = true;
