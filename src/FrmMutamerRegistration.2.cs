@@ -410,12 +410,12 @@ namespace TurkeyOffline2011
                     }
                     if (!r.IsDefaultTitleNull())
                     {
-                        cbTitle.SelectedValue = r.DefaultTitle.ToString();
+                        cbTitle.SelectedValue = (decimal)r.DefaultTitle;
                         Globals.m_Configuration.DefaultTitle = r.DefaultTitle.ToString();
                     }
                     if (!r.IsDefaultEducationNull())
                     {
-                        cbEducation.SelectedValue = r.DefaultEducation;
+                        cbEducation.SelectedValue = (short)r.DefaultEducation;
                         Globals.m_Configuration.DefaultEducation = r.DefaultEducation.ToString();
                     }
                     if (!r.IsDefaultNationalityNull())
@@ -430,7 +430,7 @@ namespace TurkeyOffline2011
                     }
                     if (!r.IsDefaultPassportTypeNull())
                     {
-                        cbType.SelectedValue = r.DefaultPassportType;
+                        cbType.SelectedValue = (short)r.DefaultPassportType;
                         Globals.m_Configuration.DefaultPassportType = r.DefaultPassportType.ToString();
                     }
                     if (!r.IsDefaultBirthCityNull())
@@ -445,7 +445,7 @@ namespace TurkeyOffline2011
                     }
                     if (!r.IsDefaultSocialStateNull())
                     {
-                        cbSocialState.SelectedValue = r.DefaultSocialState;
+                        cbSocialState.SelectedValue = (decimal)r.DefaultSocialState;
                         Globals.m_Configuration.DefaultSocialState = r.DefaultSocialState.ToString();
                     }
                     if (!r.IsDefautlBirthCountryNull())

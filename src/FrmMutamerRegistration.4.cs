@@ -29,14 +29,15 @@ namespace TurkeyOffline2011
             {
                 // If one conversion throws, for example on a non-numeric configuration value, the
                 // remaining defaults in this block are skipped. The error is shown and clearing
-                // goes on.
+                // goes on. Each value takes the type of its combo's code column, since a combo
+                // under Mono selects only a value of that exact type.
                 cbBirthCountry.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultBirthCountry);
-                cbType.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultPassportType);
+                cbType.SelectedValue = Convert.ToInt16(Globals.m_Configuration.DefaultPassportType);
                 cbNationality.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultNationality);
-                cbSocialState.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultSocialState);
-                cbEducation.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultEducation);
+                cbSocialState.SelectedValue = Convert.ToDecimal(Globals.m_Configuration.DefaultSocialState);
+                cbEducation.SelectedValue = Convert.ToInt16(Globals.m_Configuration.DefaultEducation);
                 cbAddressCountry.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultAddressCountry);
-                cbTitle.SelectedValue = Convert.ToInt32(Globals.m_Configuration.DefaultTitle);
+                cbTitle.SelectedValue = Convert.ToDecimal(Globals.m_Configuration.DefaultTitle);
             }
             catch (Exception ex)
             {
@@ -152,7 +153,7 @@ namespace TurkeyOffline2011
                 rbFemale.Checked = true;
             }
 
-            cbTitle.SelectedValue = MyUtil.ToInt(MutamerRow["TC"]);
+            cbTitle.SelectedValue = (decimal)MyUtil.ToInt(MutamerRow["TC"]);
             // For language 1 the main name fields take the A-prefixed columns and the Alt fields
             // take the plain ones. Otherwise the two roles swap.
             if (Globals.m_Configuration.Language == 1)
@@ -206,15 +207,15 @@ namespace TurkeyOffline2011
             // does not match itself as a duplicate.
             oldPassNumber = tbNumber.Text;
             int pt = MyUtil.ToInt(MutamerRow["PT"]);
-            cbType.SelectedValue = pt;
+            cbType.SelectedValue = (short)pt;
             int n = MyUtil.ToInt(MutamerRow["N"]);
             cbNationality.SelectedValue = n;
             tbIssueDate.Value = MyUtil.FromStringToDate(MutamerRow["DI"].ToString());
             tbExpiryDate.Value = MyUtil.FromStringToDate(MutamerRow["DE"].ToString());
             tbIssuedBy.Text = MyUtil.ToString(MutamerRow["CIAT"]);
             txtJob.Text = MyUtil.ToString(MutamerRow["J"]);
-            cbSocialState.SelectedValue = MyUtil.ToInt(MutamerRow["MS"]);
-            cbEducation.SelectedValue = MyUtil.ToInt(MutamerRow["EL"]);
+            cbSocialState.SelectedValue = (decimal)MyUtil.ToInt(MutamerRow["MS"]);
+            cbEducation.SelectedValue = (short)MyUtil.ToInt(MutamerRow["EL"]);
             tbMCompanions.Text = MyUtil.ToString(MutamerRow["MNR"]);
             tbCityAddress.Text = MyUtil.ToString(MutamerRow["CAC"]);
             txtMobile.Text = MyUtil.ToString(MutamerRow["TL"]);
@@ -229,7 +230,7 @@ namespace TurkeyOffline2011
                 gbMuhram.Enabled = true;
                 // RR and RT fall back to -1 when unreadable. RT is the same column
                 // GetMutamerCompanion matches against a traveller's II.
-                cbMuhramRelationship.SelectedValue = MyUtil.ToInt(MutamerRow["RR"].ToString(), -1);
+                cbMuhramRelationship.SelectedValue = (decimal)MyUtil.ToInt(MutamerRow["RR"].ToString(), -1);
                 cbSponsorFirstName.SelectedValue = MyUtil.ToInt(MutamerRow["RT"].ToString(), -1);
             }
             else
@@ -238,7 +239,7 @@ namespace TurkeyOffline2011
                 // Without IM, only a Notrelated relationship is restored. Any other RR value
                 // leaves the combo as it was.
                 if (MyUtil.ToInt(MutamerRow["RR"], -1) == (int)Relationship.Notrelated)
-                    cbMuhramRelationship.SelectedValue = (int)Relationship.Notrelated;
+                    cbMuhramRelationship.SelectedValue = (decimal)Relationship.Notrelated;
             }
         }
         /// <summary>

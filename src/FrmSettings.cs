@@ -118,7 +118,7 @@ namespace TurkeyOffline2011
             combo.DataSource = new DataView(table);
             combo.DisplayMember = MyUtil.GetDbName(nameField);
             combo.ValueMember = codeField;
-            combo.SelectedValue = MyUtil.ToInt(current);
+            combo.SelectedValue = System.Convert.ChangeType(MyUtil.ToInt(current), table.Columns[codeField].DataType);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
