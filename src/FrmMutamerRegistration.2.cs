@@ -285,7 +285,7 @@ namespace TurkeyOffline2011
                 cbMuhramRelationship.DisplayMember = Components.MyUtil.GetDbName("R_NAME");
                 cbMuhramRelationship.ValueMember = "R_CODE";
                 // Unless a relationship has code -1, this leaves no relationship preselected.
-                cbMuhramRelationship.SelectedValue = -1;
+                cbMuhramRelationship.SelectedValue = (decimal)-1;
                 cbMuhramRelationship.Enabled = true;
             }
             catch (Exception ex)

@@ -94,7 +94,7 @@ namespace TurkeyOffline2011
             gbMuhram.Enabled = true;
 
             cbSponsorFirstName.Text = "";
-            cbMuhramRelationship.SelectedValue = -1;
+            cbMuhramRelationship.SelectedValue = (decimal)-1;
 
             cbSponsorFirstName.SelectedValue = -1;
             tbMCompanions.Text = "0";
