@@ -27,9 +27,8 @@ namespace TurkeyOffline2011
         /// </summary>
         public string CurrentFilePath
         {
-            // Reading this property can open a save dialog and changes the caption and IsSaved. On
-            // cancel or a blank name it returns "" and leaves the field empty, so the next read
-            // asks again.
+            // Reading this property can open a save dialog and changes the caption. On cancel or
+            // a blank name it returns "" and leaves the field empty, so the next read asks again.
             get
             {
                 if (_currentFilePath == "")
@@ -51,13 +50,11 @@ namespace TurkeyOffline2011
                     }
                 }
                 this.Text = _currentFilePath ;
-                IsSaved = _currentFilePath != "";
                 return _currentFilePath;
             }
             set
             {
-                // Only the caption follows the new path here; IsSaved is updated only by the
-                // getter.
+                // Only the caption follows the new path here; IsSaved is left as it is.
                 _currentFilePath = value;
                 this.Text = value;
             }

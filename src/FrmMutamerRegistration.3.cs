@@ -1181,9 +1181,9 @@ namespace TurkeyOffline2011
                 return;
             }
 
-            this.CurrentFilePath = filePath;
             if (myMut.LoadMutamersFromFile(filePath))
             {
+                this.CurrentFilePath = filePath;
                 this.myMutamers = myMut;
                 this.dsMutamers = myMut.DS_Mutamers;
                 this.dvMutamers = myMut.DV_Mutamers;

@@ -16,6 +16,7 @@ namespace TurkeyOffline2011.Tests
         /// <summary>Text of every modal window answered, in order.</summary>
         public readonly List<string> Shown = new List<string>();
         private readonly Queue<string> answers = new Queue<string>();
+        private readonly Queue<string> files = new Queue<string>();
         private readonly Timer timer = new Timer();
 
         public FormDriver()
@@ -25,6 +26,38 @@ namespace TurkeyOffline2011.Tests
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             Program.InitiateDateFormat();
             // The form reads Lookups.xml beside the program that runs it, here the test host.
+            System.IO.File.Copy(System.IO.Path.Combine(TestSetup.Dir, "Lookups.xml"), System.IO.Path.Combine(Application.StartupPath, "Lookups.xml"), true);
+            timer.Interval = 50;
+            timer.Tick += AnswerModal;
+            timer.Start();
+            Form = new FrmMutamerRegistration();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Starts the form as Program.Main does with this language (1 Arabic, 2 English) written
+        /// into the settings file at settingsPath, or into a fresh temp copy when it is null. The
+        /// caller restores the thread cultures that language 1 replaces.
+        /// </summary>
+        public FormDriver(int language, string settingsPath)
+        {
+            if (settingsPath == null)
+                settingsPath = TestSetup.UseTempSettings();
+            TurkeyOffline2011.Components.AppConfig.settPath = settingsPath;
+            FrmMutamerRegistration.settPath = settingsPath;
+            TurkeyOffline2011.DAL.DataSetSettings settings = new TurkeyOffline2011.DAL.DataSetSettings();
+            settings.ReadXml(settingsPath);
+            ((TurkeyOffline2011.DAL.DataSetSettings.SettingsRow)settings.Settings.Rows[0]).m_Language = language;
+            settings.WriteXml(settingsPath);
+            if (language == 1)
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ar-SA");
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            }
+            else
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
+            Program.InitiateDateFormat();
             System.IO.File.Copy(System.IO.Path.Combine(TestSetup.Dir, "Lookups.xml"), System.IO.Path.Combine(Application.StartupPath, "Lookups.xml"), true);
             timer.Interval = 50;
             timer.Tick += AnswerModal;
@@ -49,6 +82,15 @@ namespace TurkeyOffline2011.Tests
         public void Answer(string button)
         {
             answers.Enqueue(button);
+        }
+
+        /// <summary>
+        /// The next file dialog (Mono's SaveFileDialog or OpenFileDialog form) gets this path typed
+        /// as its file name and is answered with its Save or Open button.
+        /// </summary>
+        public void AnswerFile(string path)
+        {
+            files.Enqueue(path);
         }
 
         public void Click(string button)
@@ -109,6 +151,8 @@ namespace TurkeyOffline2011.Tests
             {
                 if (open == Form || !open.Modal)
                     continue;
+                if (AnswerFileDialog(open))
+                    return;
                 string word = answers.Count > 0 ? answers.Dequeue() : "OK";
                 Shown.Add(open.Text + ": " + TextOf(open));
                 foreach (Control control in AllControls(open))
@@ -122,6 +166,19 @@ namespace TurkeyOffline2011.Tests
                 open.Close();
                 return;
             }
+        }
+
+        private bool AnswerFileDialog(Form open)
+        {
+            FieldInfo owner = open.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            FileDialog dialog = owner == null ? null : owner.GetValue(open) as FileDialog;
+            if (dialog == null || files.Count == 0)
+                return false;
+            string path = files.Dequeue();
+            Shown.Add(open.Text + ": " + path);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            return true;
         }
 
         private static string TextOf(Control parent)
