@@ -108,6 +108,7 @@ namespace TurkeyOffline2011.Tests
                 {
                     driver.AnswerFile(file);
                     driver.Click("btnOpen");
+                    Assert.Single(driver.Shown);
                     Assert.Equal(file, driver.Form.Text);
                     Assert.Equal(2, driver.GroupNode.Nodes.Count);
                     Assert.Equal("Omer Yilmaz", driver.Node("Ahmed Yilmaz").Nodes[0].Text);
