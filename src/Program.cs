@@ -33,9 +33,10 @@ namespace TurkeyOffline2011
                     case SelectedLanguage.Arabic:
                         // The UI culture is built with new CultureInfo so that it can be changed;
                         // InitiateDateFormat later replaces its DateTimeFormat, and a read-only
-                        // culture from GetCultureInfo would throw.
+                        // culture from GetCultureInfo would throw. CurrentCulture, which formats
+                        // the dates, is the same culture, so it takes that format too.
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("ar-SA");
-                        Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("ar-SA");
+                        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;
                         InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(CultureInfo.CreateSpecificCulture("ar-SA"));
                         Globals.m_Lang = "ar";
                         break;
@@ -76,8 +77,8 @@ namespace TurkeyOffline2011
             }
 		}
         /// <summary>
-        /// Dates display as day/month/year with a 12-hour clock, e.g. 05/03/2012 02:30 PM, whatever
-        /// language is chosen.
+        /// Dates display as day/month/year with a 12-hour clock, e.g. 05/03/2012 02:30 PM, where the
+        /// UI culture also formats them: in Arabic mode. English mode keeps the system's format.
         /// </summary>
         public static void InitiateDateFormat()
         {

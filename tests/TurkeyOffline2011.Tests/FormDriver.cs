@@ -19,20 +19,8 @@ namespace TurkeyOffline2011.Tests
         private readonly Queue<string> files = new Queue<string>();
         private readonly Timer timer = new Timer();
 
-        public FormDriver()
+        public FormDriver() : this(2, null)
         {
-            TestSetup.UseTempSettings();
-            // As Program.Main does in English before it opens the form.
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
-            Program.InitiateDateFormat();
-            // The form reads Lookups.xml beside the program that runs it, here the test host.
-            System.IO.File.Copy(System.IO.Path.Combine(TestSetup.Dir, "Lookups.xml"), System.IO.Path.Combine(Application.StartupPath, "Lookups.xml"), true);
-            timer.Interval = 50;
-            timer.Tick += AnswerModal;
-            timer.Start();
-            Form = new FrmMutamerRegistration();
-            Form.Show();
-            Application.DoEvents();
         }
 
         /// <summary>
@@ -58,6 +46,7 @@ namespace TurkeyOffline2011.Tests
             else
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             Program.InitiateDateFormat();
+            // The form reads Lookups.xml beside the program that runs it, here the test host.
             System.IO.File.Copy(System.IO.Path.Combine(TestSetup.Dir, "Lookups.xml"), System.IO.Path.Combine(Application.StartupPath, "Lookups.xml"), true);
             timer.Interval = 50;
             timer.Tick += AnswerModal;
@@ -130,6 +119,18 @@ namespace TurkeyOffline2011.Tests
             Get<DateTimePicker>("tbBirthDate").Value = new DateTime(1980, 5, 1);
             Get<DateTimePicker>("tbIssueDate").Value = DateTime.Today.AddYears(-1);
             Get<DateTimePicker>("tbExpiryDate").Value = DateTime.Today.AddYears(4);
+        }
+
+        /// <summary>Fills the companion fields of the selected mutamer with a son of eight.</summary>
+        public void FillCompanion(string first, string last)
+        {
+            Type("tbCFirstName", first);
+            Type("tbCSecondName", "Ahmed");
+            Type("tbCGrandfather", "Omar");
+            Type("tbCLastName", last);
+            Get<ComboBox>("cbCGender").SelectedValue = 1;
+            Get<ComboBox>("cbCRelationship").SelectedValue = 4;
+            Get<DateTimePicker>("tbCBirthDate").Value = DateTime.Today.AddYears(-8);
         }
 
         public TreeNode Node(string text)

@@ -151,13 +151,7 @@ namespace TurkeyOffline2011.Tests
                 driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
                 driver.Click("btnInsert");
                 driver.Select(driver.Node("Ahmed Yilmaz"));
-                driver.Type("tbCFirstName", "Omer");
-                driver.Type("tbCSecondName", "Ahmed");
-                driver.Type("tbCGrandfather", "Omar");
-                driver.Type("tbCLastName", "Yilmaz");
-                driver.Get<ComboBox>("cbCGender").SelectedValue = 1;
-                driver.Get<ComboBox>("cbCRelationship").SelectedValue = 4;
-                driver.Get<DateTimePicker>("tbCBirthDate").Value = DateTime.Today.AddYears(-8);
+                driver.FillCompanion("Omer", "Yilmaz");
                 driver.Click("btnCInsert");
                 Assert.NotNull(driver.Node("Omer Yilmaz"));
                 Assert.Equal(1, driver.Get<ListView>("lvCompanions").Items.Count);
