@@ -20,11 +20,6 @@ namespace TurkeyOffline2011.Tests
             return row;
         }
 
-        private static string TempFile()
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
-        }
-
         [Fact]
         public void SearchMutamers_MatchesNamePartsLiterallyWithinGroupInEitherTable()
         {
@@ -63,7 +58,7 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void ExportMutamers_ThenLoadMutamers_ReadsTheGroupBackAndASecondLoadKeepsMemory()
         {
-            string file = TempFile();
+            string file = TestSetup.TempFile();
             try
             {
                 Mutamers source = new Mutamers(null);
@@ -105,7 +100,7 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void GetArchivedMutamers_ReadsTheFileIntoTheArchivedTableAndFindsARowByII()
         {
-            string file = TempFile();
+            string file = TestSetup.TempFile();
             try
             {
                 DataSetMutamers archived = new DataSetMutamers();
@@ -129,8 +124,8 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void CryptoEncrypted_WritesNoPlainXmlReadsItBackAndRejectsAPlainFile()
         {
-            string encrypted = TempFile();
-            string plain = TempFile();
+            string encrypted = TestSetup.TempFile();
+            string plain = TestSetup.TempFile();
             try
             {
                 DataSetMutamers ds = new DataSetMutamers();
@@ -159,7 +154,7 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void ErrorLog_OpenLogClose_WritesHeaderAndMessage()
         {
-            string file = TempFile();
+            string file = TestSetup.TempFile();
             try
             {
                 Assert.True(ErrorLog.Instance.Open(file));

@@ -18,6 +18,8 @@ namespace TurkeyOffline2011.Tests
         private readonly Queue<string> answers = new Queue<string>();
         private readonly Queue<string> files = new Queue<string>();
         private readonly Timer timer = new Timer();
+        /// <summary>The temporary settings file that this driver made, deleted with it.</summary>
+        private readonly string ownSettings;
 
         public FormDriver() : this(2, null)
         {
@@ -31,7 +33,7 @@ namespace TurkeyOffline2011.Tests
         public FormDriver(int language, string settingsPath)
         {
             if (settingsPath == null)
-                settingsPath = TestSetup.UseTempSettings();
+                settingsPath = ownSettings = TestSetup.UseTempSettings();
             TurkeyOffline2011.Components.AppConfig.settPath = settingsPath;
             FrmMutamerRegistration.settPath = settingsPath;
             TurkeyOffline2011.DAL.DataSetSettings settings = new TurkeyOffline2011.DAL.DataSetSettings();
@@ -209,6 +211,8 @@ namespace TurkeyOffline2011.Tests
             timer.Stop();
             timer.Dispose();
             Form.Dispose();
+            if (ownSettings != null)
+                System.IO.File.Delete(ownSettings);
         }
     }
 }

@@ -13,11 +13,6 @@ namespace TurkeyOffline2011.Tests
     /// </summary>
     public class GroupFileTests
     {
-        private static string TempFile()
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
-        }
-
         /// <summary>Two men and a son of the first as his companion.</summary>
         private static void AddGroup(FormDriver driver)
         {
@@ -33,7 +28,7 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void SaveAsksForAFileOnceWritesTheGroupThereAndRefusesDuplicateNames()
         {
-            string file = TempFile();
+            string file = TestSetup.TempFile();
             try
             {
                 using (FormDriver driver = new FormDriver())
@@ -86,8 +81,8 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void OpenShowsTheSavedGroupAndRefusesAFileThatIsNotXml()
         {
-            string file = TempFile();
-            string notXml = TempFile();
+            string file = TestSetup.TempFile();
+            string notXml = TestSetup.TempFile();
             try
             {
                 using (FormDriver driver = new FormDriver())
@@ -139,7 +134,7 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void ClosingAsksToSaveUnsavedChangesAndASavedGroupClosesWithoutAsking()
         {
-            string file = TempFile();
+            string file = TestSetup.TempFile();
             try
             {
                 using (FormDriver driver = new FormDriver())
@@ -195,8 +190,8 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void LoadAndSavePaths_AMissingFileLoadsNothingAndAFileThatIsNotXmlOrAPathThatCannotBeWrittenFails()
         {
-            string missing = TempFile();
-            string notXml = TempFile();
+            string missing = TestSetup.TempFile();
+            string notXml = TestSetup.TempFile();
             try
             {
                 Mutamers fromMissing = new Mutamers(null);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -14,10 +15,9 @@ namespace TurkeyOffline2011.Tests
         [Fact]
         public void SettingsDialogSavesDefaultsThatTheFormTakes()
         {
-            string path;
-            using (FormDriver driver = new FormDriver(2, null))
+            string path = TestSetup.UseTempSettings();
+            using (FormDriver driver = new FormDriver(2, path))
             {
-                path = FrmMutamerRegistration.settPath;
                 // The settings button opens the dialog modally.
                 driver.Answer("Cancel");
                 driver.Click("btnSettings");
@@ -53,6 +53,7 @@ namespace TurkeyOffline2011.Tests
             // The next start (kept in English here) takes them too.
             using (FormDriver driver = new FormDriver(2, path))
                 AssertDefaults(driver);
+            File.Delete(path);
         }
 
         [Fact]

@@ -19,9 +19,14 @@ namespace TurkeyOffline2011.Tests
             get { return AppDomain.CurrentDomain.BaseDirectory; }
         }
 
+        public static string TempFile()
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+        }
+
         public static string UseTempSettings()
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "settings.xml");
+            string path = TempFile();
             File.Copy(Path.Combine(Dir, "settings.xml"), path);
             AppConfig.settPath = path;
             FrmMutamerRegistration.settPath = path;
