@@ -474,6 +474,9 @@ namespace TurkeyOffline2011
             TreeNode GroupSubNode;
             TreeNode CompanionNode;
             string GroupName = "GROUP_NAME";
+            // The loop below moves MutamerRow over every mutamer, so the row the form shows is
+            // kept here and set back, with its companions, after the loop.
+            DAL.DataSetMutamers.MUTAMERSRow shownRow = this.MutamerRow;
             try
             {
                 // Reads the backing field rather than CurrentFilePath, because the property getter
@@ -532,6 +535,8 @@ namespace TurkeyOffline2011
 
                     }
                 }
+                this.MutamerRow = shownRow;
+                GetMutamerCompanion(Util.NodeType.Mutamer);
 
                 // AdjustCounts runs only after the loop because dvMutamers is the same view as
                 // m_Mutamers.DV_Mutamers, and AdjustCounts replaces that view's RowFilter and

@@ -129,6 +129,7 @@ namespace TurkeyOffline2011
             // This is also reached when MutamerRow was null. The form is still marked as changed
             // and cleared.
             c_ToSave = true;
+            IsSaved = false;
             btnSave.Enabled = true;
             
             ClearMutamerInfo();

@@ -437,6 +437,7 @@ namespace TurkeyOffline2011
             SetDPNumbers();
             SetCompanionsView();
             c_ToSave = true;
+            IsSaved = false;
             btnSave.Enabled = true;
             InitializeTreeView();
         }

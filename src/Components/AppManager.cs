@@ -122,9 +122,10 @@ namespace TurkeyOffline2011.Components
 
         public static int GetAge(DateTime BirthDate)
         {
-            // Only the years are subtracted, so someone born in December counts a year older from
-            // January onward.
+            // One year less while this year's birthday has not come.
             int years = DateTime.Now.Year - BirthDate.Year;
+            if (DateTime.Now.Date < BirthDate.Date.AddYears(years))
+                years--;
             return years;
         }
     }

@@ -180,6 +180,30 @@ namespace TurkeyOffline2011.Tests
                     Assert.True(driver.Form.IsDisposed);
                     Assert.Equal(shown, driver.Shown.Count);
                 }
+
+                // A delete after a save leaves the group unsaved: closing asks.
+                using (FormDriver driver = new FormDriver())
+                {
+                    AddGroup(driver);
+                    driver.Form.CurrentFilePath = file;
+                    driver.Click("btnSave");
+                    driver.Select(driver.Node("Mehmet Demir"));
+                    driver.Answer("Yes");
+                    driver.Click("btnDelete");
+                    int shown = driver.Shown.Count;
+                    driver.Answer("Cancel");
+                    driver.Form.Close();
+                    Assert.Contains("save the changes before closing", driver.Shown[shown]);
+
+                    driver.Click("btnSave");
+                    driver.Select(driver.Node("Omer Yilmaz"));
+                    driver.Answer("Yes");
+                    driver.Click("btnCDelete");
+                    shown = driver.Shown.Count;
+                    driver.Answer("Cancel");
+                    driver.Form.Close();
+                    Assert.Contains("save the changes before closing", driver.Shown[shown]);
+                }
             }
             finally
             {

@@ -77,6 +77,25 @@ namespace TurkeyOffline2011.Tests
         }
 
         [Fact]
+        public void TwoUpdatesInARowChangeTheSameMutamer()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
+                driver.Click("btnInsert");
+                driver.FillMutamer("Mehmet", "Demir", "U7654321");
+                driver.Click("btnInsert");
+                driver.Select(driver.Node("Ahmed Yilmaz"));
+                driver.Type("tbFirstName", "Mustafa");
+                driver.Click("btnUpdate");
+                driver.Type("tbFirstName", "Yusuf");
+                driver.Click("btnUpdate");
+                Assert.NotNull(driver.Node("Yusuf Yilmaz"));
+                Assert.NotNull(driver.Node("Mehmet Demir"));
+            }
+        }
+
+        [Fact]
         public void DeleteMutamerAfterYesAndNotWhileAnotherRowNamesHimAsSponsor()
         {
             using (FormDriver driver = new FormDriver())
@@ -115,6 +134,13 @@ namespace TurkeyOffline2011.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
+                // A man whose 18th birthday is tomorrow is 17 and needs a muhram.
+                driver.FillMutamer("Ali", "Kaya", "U3333333");
+                driver.Get<DateTimePicker>("tbBirthDate").Value = DateTime.Today.AddYears(-18).AddDays(1);
+                driver.Click("btnInsert");
+                Assert.Null(driver.Node("Ali Kaya"));
+                Assert.Contains("without a muhram", driver.Shown[0]);
+
                 driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
                 driver.Click("btnInsert");
 
@@ -173,6 +199,25 @@ namespace TurkeyOffline2011.Tests
                 driver.Click("btnCDelete");
                 Assert.Null(driver.Node("Yusuf Yilmaz"));
                 Assert.Equal("0", driver.Get<ToolStripLabel>("lblCompanions").Text);
+            }
+        }
+
+        [Fact]
+        public void OnlyTheFatherMayBeAnOlderCompanion()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
+                driver.Click("btnInsert");
+                driver.Select(driver.Node("Ahmed Yilmaz"));
+                driver.FillCompanion("Osman", "Yilmaz");
+                driver.Get<DateTimePicker>("tbCBirthDate").Value = new DateTime(1950, 1, 1);
+                driver.Click("btnCInsert");
+                Assert.Null(driver.Node("Osman Yilmaz"));
+                ComboBox relationship = driver.Get<ComboBox>("cbCRelationship");
+                relationship.SelectedIndex = relationship.FindStringExact("Father");
+                driver.Click("btnCInsert");
+                Assert.NotNull(driver.Node("Osman Yilmaz"));
             }
         }
 
