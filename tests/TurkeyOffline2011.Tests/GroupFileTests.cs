@@ -14,7 +14,7 @@ namespace TurkeyOffline2011.Tests
     public class GroupFileTests
     {
         /// <summary>Two men and a son of the first as his companion.</summary>
-        private static void AddGroup(FormDriver driver)
+        internal static void AddGroup(FormDriver driver)
         {
             driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
             driver.Click("btnInsert");

@@ -81,10 +81,7 @@ namespace TurkeyOffline2011.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                driver.FillMutamer("Ahmed", "Yilmaz", "U1234567");
-                driver.Click("btnInsert");
-                driver.FillMutamer("Mehmet", "Demir", "U7654321");
-                driver.Click("btnInsert");
+                GroupFileTests.AddGroup(driver);
                 driver.Select(driver.Node("Ahmed Yilmaz"));
                 driver.Type("tbFirstName", "Mustafa");
                 driver.Click("btnUpdate");
