@@ -25,6 +25,15 @@ namespace TurkeyOffline2011.Tests
             driver.Click("btnCInsert");
         }
 
+        /// <summary>Closing the unsaved group asks to save; Cancel keeps the window.</summary>
+        private static void AssertClosingAsks(FormDriver driver)
+        {
+            int shown = driver.Shown.Count;
+            driver.Answer("Cancel");
+            driver.Form.Close();
+            Assert.Contains("save the changes before closing", driver.Shown[shown]);
+        }
+
         [Fact]
         public void SaveAsksForAFileOnceWritesTheGroupThereAndRefusesDuplicateNames()
         {
@@ -66,10 +75,7 @@ namespace TurkeyOffline2011.Tests
                     Assert.Equal(before, File.ReadAllText(file));
 
                     // The refused group is still unsaved: closing asks.
-                    shown = driver.Shown.Count;
-                    driver.Answer("Cancel");
-                    driver.Form.Close();
-                    Assert.Contains("save the changes before closing", driver.Shown[shown]);
+                    AssertClosingAsks(driver);
                 }
             }
             finally
@@ -190,19 +196,13 @@ namespace TurkeyOffline2011.Tests
                     driver.Select(driver.Node("Mehmet Demir"));
                     driver.Answer("Yes");
                     driver.Click("btnDelete");
-                    int shown = driver.Shown.Count;
-                    driver.Answer("Cancel");
-                    driver.Form.Close();
-                    Assert.Contains("save the changes before closing", driver.Shown[shown]);
+                    AssertClosingAsks(driver);
 
                     driver.Click("btnSave");
                     driver.Select(driver.Node("Omer Yilmaz"));
                     driver.Answer("Yes");
                     driver.Click("btnCDelete");
-                    shown = driver.Shown.Count;
-                    driver.Answer("Cancel");
-                    driver.Form.Close();
-                    Assert.Contains("save the changes before closing", driver.Shown[shown]);
+                    AssertClosingAsks(driver);
                 }
             }
             finally
