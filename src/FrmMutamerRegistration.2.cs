@@ -392,7 +392,7 @@ namespace TurkeyOffline2011
                     DataSetSettings.SettingsRow r = ((DataSetSettings.SettingsRow)(dsSett.Settings.Rows[0]));
                     if (!r.IsEaCodeNull())
                     {
-                        lblEAName.Text = r.EaName;
+                        lblEAName.Text = Components.MyUtil.ToString(r["EaName"]);
                         Globals.m_Configuration.EaCode = r.EaCode;
                     }
                     if (!r.IsEaNameNull())
@@ -518,7 +518,7 @@ namespace TurkeyOffline2011
                     GetMutamerCompanion(Util.NodeType.Mutamer);
                     for (int j = 0; j < dvCompanions.Count; j++)
                     {
-                        if (dvMutamers[i]["II"] != dvCompanions[j]["II"])
+                        if (!dvMutamers[i]["II"].Equals(dvCompanions[j]["II"]))
                         {
                             //Companion Node
                             if (Globals.m_Configuration.Language == 1)

@@ -575,7 +575,7 @@ namespace TurkeyOffline2011
                     this.MutamerRow = this.m_Mutamers.GetArchivedMutamer(this.m_SelectedNode.ID1);
                     this.CompanionRow = this.m_Mutamers.GetArchivedMutamer(this.m_SelectedNode.ID2);
                     this.ConfigurePanels(false, false);
-                    this.SetToolBar(true, false, false, true);
+                    this.SetToolBar(false, false, false, true);
                     this.SetCompanionButtons(false, false, false, false);
                     this.SetMutamerFormInfo();
                     this.GetMutamerCompanion(NodeType.ArchivedCompanion);
@@ -1150,6 +1150,7 @@ namespace TurkeyOffline2011
                 report.Show();
             }
 
+            frmReportSelector.Dispose();
             Cursor.Current = Cursors.Default;
         }
 
@@ -1174,6 +1175,8 @@ namespace TurkeyOffline2011
             {
                 filePath = openFile.FileName;
             }
+
+            openFile.Dispose();
 
             // A cancelled dialog leaves filePath empty, and nothing changes.
             if (filePath == string.Empty)

@@ -335,7 +335,7 @@ namespace TurkeyOffline2011
                     myRow["FN"] = MyUtil.rEnglishObj(firstName, firstNameAlt);
                     myRow["LN"] = MyUtil.rEnglishObj(lastName, lastNameAlt);
                     myRow["FAN"] = MyUtil.rEnglishObj(secondName, secondNameAlt);
-                    myRow["MN"] = MyUtil.rEnglishObj(grandfatherNameAlt, grandfatherName);
+                    myRow["MN"] = MyUtil.rEnglishObj(grandfatherName, grandfatherNameAlt);
 
                     myRow["AFN"] = MyUtil.rArabicObj(firstNameAlt, firstName);
                     myRow["ALN"] = MyUtil.rArabicObj(lastNameAlt, lastName);

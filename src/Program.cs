@@ -41,9 +41,10 @@ namespace TurkeyOffline2011
                         Globals.m_Lang = "ar";
                         break;
                     case SelectedLanguage.English:
-                        // The English branch leaves CurrentCulture as the system default and
-                        // changes only the UI culture and input language.
+                        // As in Arabic, CurrentCulture is the UI culture, so dates take the
+                        // format that InitiateDateFormat sets.
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+                        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;
                         InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(CultureInfo.CreateSpecificCulture("en"));
                         Globals.m_Lang = "en";
                         break;
@@ -77,8 +78,8 @@ namespace TurkeyOffline2011
             }
 		}
         /// <summary>
-        /// Dates display as day/month/year with a 12-hour clock, e.g. 05/03/2012 02:30 PM, where the
-        /// UI culture also formats them: in Arabic mode. English mode keeps the system's format.
+        /// Dates display as day/month/year with a 12-hour clock, e.g. 05/03/2012 02:30 PM, whatever
+        /// language is chosen.
         /// </summary>
         public static void InitiateDateFormat()
         {

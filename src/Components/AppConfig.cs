@@ -181,13 +181,21 @@ namespace TurkeyOffline2011.Components
                 row.DefaultTitle = MyUtil.ToInt(DefaultTitle);
                 // LoadConfig reads DefaultEducation before the other defaults, so it is written too.
                 row.DefaultEducation = MyUtil.ToInt(DefaultEducation);
-                // These defaults are stored as integers, so each string must hold a number; any
-                // exception here is swallowed by the empty catch.
-                row.DefaultNationality = int.Parse(DefaultNationality);
-                row.DefaultAddressCountry = int.Parse(DefaultAddressCountry);
-                row.DefaultPassportType = int.Parse(DefaultPassportType);
-                row.DefaultSocialState = int.Parse(DefaultSocialState);
-                row.DefautlBirthCountry = int.Parse(DefaultBirthCountry);
+                // These defaults are stored as integers: an unset one is written as 0, an empty
+                // or unreadable one as -1, as the title is.
+                row.DefaultNationality = MyUtil.ToInt(DefaultNationality);
+                row.DefaultAddressCountry = MyUtil.ToInt(DefaultAddressCountry);
+                row.DefaultPassportType = MyUtil.ToInt(DefaultPassportType);
+                row.DefaultSocialState = MyUtil.ToInt(DefaultSocialState);
+                row.DefautlBirthCountry = MyUtil.ToInt(DefaultBirthCountry);
+                // The cities and the agents that the form reads from the file are kept too.
+                row.DefaultAddressCity = MyUtil.ToString(DefaultAddressCity);
+                row.DefaultBirthCity = MyUtil.ToString(DefaultBirthCity);
+                row.DefaultPassportCity = MyUtil.ToString(DefaultPassportCity);
+                row.EaCode = EaCode;
+                row.EaName = EaName;
+                row.UoCode = UoCode;
+                row.UoName = UoName;
 
                 dsSaveSett.Settings.Rows.Add(row);
                 dsSaveSett.WriteXml(settPath);

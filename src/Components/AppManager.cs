@@ -54,22 +54,20 @@ namespace TurkeyOffline2011.Components
             bool retValue = false;
             try
             {
-                // Only the characters at positions 0, 2 and 4 are read, and Convert.ToInt32(char)
-                // yields the character code, not its digit value. Both sides are converted the
-                // same way, so the comparison still follows digit order for single-digit parts. A
-                // string shorter than five characters throws and is treated as a failed check.
-                int cvYear = Convert.ToInt32(currVersion[0]);
-                int cvMonth = Convert.ToInt32(currVersion[2]);
-                int cvDay = Convert.ToInt32(currVersion[4]);
+                // The three dot-separated parts are read as numbers, e.g. 10.2.0. A version with
+                // fewer than three parts throws and is treated as a failed check.
+                int cvYear = Convert.ToInt32(currVersion.Split('.')[0]);
+                int cvMonth = Convert.ToInt32(currVersion.Split('.')[1]);
+                int cvDay = Convert.ToInt32(currVersion.Split('.')[2]);
                 int cv = (cvYear * 10000) + (cvMonth * 100) + cvDay;
                 // Null lookups or an empty CONFIGURATIONS table fail the check, and only the first
                 // configuration row is consulted.
                 if (lookups != null && lookups.CONFIGURATIONS.Count > 0)
                 {
                     string lookupVersion = lookups.CONFIGURATIONS[0].LOOKUP_VERSION;
-                    int lvYear = Convert.ToInt32(lookupVersion[0]);
-                    int lvMonth = Convert.ToInt32(lookupVersion[2]);
-                    int lvDay = Convert.ToInt32(lookupVersion[4]);
+                    int lvYear = Convert.ToInt32(lookupVersion.Split('.')[0]);
+                    int lvMonth = Convert.ToInt32(lookupVersion.Split('.')[1]);
+                    int lvDay = Convert.ToInt32(lookupVersion.Split('.')[2]);
                     int lv = (lvYear * 10000) + (lvMonth * 100) + lvDay;
                     // Lookups whose version is equal to or newer than the required one are
                     // accepted.

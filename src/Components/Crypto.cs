@@ -48,19 +48,21 @@ namespace TurkeyOffline2011.Components
 
         private static bool DecryptFile(string fileToDecrypt)
         {
+            FileStream fsCrypt = null;
+            FileStream fsOut = null;
             try
             {
                 UnicodeEncoding UE = new UnicodeEncoding();
 
                 byte[] key = UE.GetBytes(Password);
-                FileStream fsCrypt = new FileStream(fileToDecrypt, FileMode.Open);
+                fsCrypt = new FileStream(fileToDecrypt, FileMode.Open);
 
 
                 RijndaelManaged RMCrypto = new RijndaelManaged();
 
                 CryptoStream cstream = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read);
 
-                FileStream fsOut = new FileStream(TempFile, FileMode.Create);
+                fsOut = new FileStream(TempFile, FileMode.Create);
 
                 int data;
                 while ((data = cstream.ReadByte()) != -1)
@@ -73,6 +75,9 @@ namespace TurkeyOffline2011.Components
             }
             catch
             {
+                // A failed decrypt closes both files, so the temp file can be deleted.
+                if (fsOut != null) fsOut.Close();
+                if (fsCrypt != null) fsCrypt.Close();
                 return false;
             }
         }

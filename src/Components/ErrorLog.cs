@@ -67,9 +67,15 @@ namespace TurkeyOffline2011.Components
 				if(m_Initialized)
 				{
 					m_Mutex.WaitOne(); 
-					// The timestamp uses the current culture's format.
-					m_Writer.WriteLine("[" + DateTime.Now.ToString() + "]" + msg); 
-					m_Mutex.ReleaseMutex(); 
+					try
+					{
+						// The timestamp uses the current culture's format.
+						m_Writer.WriteLine("[" + DateTime.Now.ToString() + "]" + msg); 
+					}
+					finally
+					{
+						m_Mutex.ReleaseMutex(); 
+					}
 				}
 			}
 			catch
@@ -84,10 +90,16 @@ namespace TurkeyOffline2011.Components
 				if(m_Initialized)
 				{
 					m_Mutex.WaitOne(); 
-					m_Writer.WriteLine(""); 
-					m_Writer.WriteLine("-------------------------- New Run ---------------------------"); 
-					m_Writer.WriteLine(""); 
-					m_Mutex.ReleaseMutex(); 
+					try
+					{
+						m_Writer.WriteLine(""); 
+						m_Writer.WriteLine("-------------------------- New Run ---------------------------"); 
+						m_Writer.WriteLine(""); 
+					}
+					finally
+					{
+						m_Mutex.ReleaseMutex(); 
+					}
 				}
 			}
 			catch

@@ -234,9 +234,7 @@ namespace TurkeyOffline2011.Components
                 DS_Archived_Mutamers.MUTAMERS.Clear();
             try
             {
-                // The bool from LoadMutamers is ignored, so only an exception makes this return
-                // false.
-                AppManager.LoadMutamers(DS_Archived_Mutamers, filename);
+                retValue = AppManager.LoadMutamers(DS_Archived_Mutamers, filename);
             }
             catch (Exception exp)
             {
@@ -374,7 +372,8 @@ namespace TurkeyOffline2011.Components
         /// <summary>
         /// For each row with G equal to 1 and no RT, MNR becomes the number of other rows whose RT
         /// equals that row's II. For example, a head with II 5 and three rows with RT 5 gets MNR 3.
-        /// All other rows keep their MNR, and the nested scan is quadratic in the row count.
+        /// All other rows keep their MNR, deleted rows are passed over, and the nested scan is
+        /// quadratic in the row count.
         /// </summary>
         public void RecalcualatMutamersMNR()
         {
@@ -382,12 +381,12 @@ namespace TurkeyOffline2011.Components
             foreach (DataSetMutamers.MUTAMERSRow row in DS_Mutamers.MUTAMERS.Rows)
             {
                 count = 0;
-                if (row.G == 1 && row.IsRTNull())
+                if (row.RowState != DataRowState.Deleted && row.G == 1 && row.IsRTNull())
                 {
 
                     foreach (DataSetMutamers.MUTAMERSRow matchedRow in DS_Mutamers.MUTAMERS.Rows)
                     {
-                        if (row.II != matchedRow.II && !matchedRow.IsRTNull() && matchedRow.RT == row.II)
+                        if (matchedRow.RowState != DataRowState.Deleted && row.II != matchedRow.II && !matchedRow.IsRTNull() && matchedRow.RT == row.II)
                             count++;
                     }
                     row.MNR = count;

@@ -83,18 +83,26 @@ namespace TurkeyOffline2011.Tests
         }
 
         [Fact]
-        public void DeleteGroupMutamers_DeletesEveryRowOfTheGroupOnly()
+        public void DeleteGroupMutamers_DeletesEveryRowOfTheGroupOnlyAndTheCountsSkipTheDeletedRows()
         {
             Mutamers m = new Mutamers(null);
-            AddRow(m.DS_Mutamers.MUTAMERS, "Ali", "Khan", "A1", 1);
-            AddRow(m.DS_Mutamers.MUTAMERS, "Sara", "Noor", "C3", 1);
-            AddRow(m.DS_Mutamers.MUTAMERS, "Omar", "Said", "B2", 2);
-            AddRow(m.DS_Mutamers.MUTAMERS, "Hind", "Aziz", "D4", 1);
+            AddRow(m.DS_Mutamers.MUTAMERS, "Ali", "Khan", "A1", 1).G = 1;
+            AddRow(m.DS_Mutamers.MUTAMERS, "Sara", "Noor", "C3", 1).G = 2;
+            DataSetMutamers.MUTAMERSRow head = AddRow(m.DS_Mutamers.MUTAMERS, "Omar", "Said", "B2", 2);
+            head.G = 1;
+            AddRow(m.DS_Mutamers.MUTAMERS, "Hind", "Aziz", "D4", 1).G = 2;
+            DataSetMutamers.MUTAMERSRow wife = AddRow(m.DS_Mutamers.MUTAMERS, "Huda", "Said", "E5", 2);
+            wife.G = 2;
+            wife.RT = head.II;
+            // As after loading a file: the deleted rows stay in the table, marked deleted.
+            m.DS_Mutamers.AcceptChanges();
 
             Assert.True(m.DeleteGroupMutamers(1));
 
             Assert.Empty(m.DS_Mutamers.MUTAMERS.Select("MIG = 1"));
-            Assert.Single(m.DS_Mutamers.MUTAMERS.Select("MIG = 2"));
+            Assert.Equal(2, m.DS_Mutamers.MUTAMERS.Select("MIG = 2").Length);
+            m.RecalcualatMutamersMNR();
+            Assert.Equal(1, head.MNR);
         }
 
         [Fact]
@@ -143,6 +151,8 @@ namespace TurkeyOffline2011.Tests
 
                 Assert.True(crypto.SaveMutamers(ds, plain, false));
                 Assert.False(crypto.LoadMutamers(new DataSetMutamers(), plain, true));
+                // The refused file is closed again.
+                using (File.Open(plain, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
             }
             finally
             {
@@ -152,7 +162,7 @@ namespace TurkeyOffline2011.Tests
         }
 
         [Fact]
-        public void ErrorLog_OpenLogClose_WritesHeaderAndMessage()
+        public void ErrorLog_OpenLogClose_WritesHeaderAndMessage_AndAFailedWriteBlocksNoOtherThread()
         {
             string file = TestSetup.TempFile();
             try
@@ -164,6 +174,20 @@ namespace TurkeyOffline2011.Tests
                 string text = File.ReadAllText(file);
                 Assert.Contains("-------------------------- New Run ---------------------------", text);
                 Assert.Contains("]disk full", text);
+
+                // A write after Close fails; another thread can still log.
+                ErrorLog.Instance.Log("after close");
+                System.Threading.Thread other = new System.Threading.Thread(() =>
+                {
+                    ErrorLog.Instance.Open(file);
+                    ErrorLog.Instance.Log("other thread");
+                    ErrorLog.Instance.Close();
+                });
+                other.IsBackground = true;
+                other.Start();
+                Assert.True(other.Join(5000));
+                Assert.Contains("]other thread", File.ReadAllText(file));
+                Assert.DoesNotContain("after close", File.ReadAllText(file));
             }
             finally
             {

@@ -28,7 +28,7 @@ namespace TurkeyOffline2011.Tests
         /// <summary>
         /// Starts the form as Program.Main does with this language (1 Arabic, 2 English) written
         /// into the settings file at settingsPath, or into a fresh temp copy when it is null. The
-        /// caller restores the thread cultures that language 1 replaces.
+        /// caller restores the thread cultures where it needs them back.
         /// </summary>
         public FormDriver(int language, string settingsPath)
         {
@@ -40,13 +40,8 @@ namespace TurkeyOffline2011.Tests
             settings.ReadXml(settingsPath);
             ((TurkeyOffline2011.DAL.DataSetSettings.SettingsRow)settings.Settings.Rows[0]).m_Language = language;
             settings.WriteXml(settingsPath);
-            if (language == 1)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ar-SA");
-                System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
-            }
-            else
-                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(language == 1 ? "ar-SA" : "en");
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
             Program.InitiateDateFormat();
             // The form reads Lookups.xml beside the program that runs it, here the test host.
             System.IO.File.Copy(System.IO.Path.Combine(TestSetup.Dir, "Lookups.xml"), System.IO.Path.Combine(Application.StartupPath, "Lookups.xml"), true);

@@ -25,7 +25,7 @@ namespace TurkeyOffline2011.Tests
         }
 
         [Fact]
-        public void SettingsSurviveSaveAndReload()
+        public void SettingsSurviveSaveAndReload_AlsoOnAFreshInstall()
         {
             string path = TestSetup.UseTempSettings();
             AppConfig config = new AppConfig();
@@ -36,11 +36,23 @@ namespace TurkeyOffline2011.Tests
             config.DefaultPassportType = "2";
             config.DefaultSocialState = "3";
             config.DefaultBirthCountry = "5";
+            config.DefaultEducation = "3";
+            config.DefaultAddressCity = "Konya";
+            config.UoName = "Umrah Co";
             config.SetLanguage(1);
 
             AppConfig read = new AppConfig();
             Assert.Equal(1, read.Language);
-            Assert.Equal(new[] { "2", "3", "4", "2", "3", "5" }, new[] { read.DefaultTitle, read.DefaultNationality, read.DefaultAddressCountry, read.DefaultPassportType, read.DefaultSocialState, read.DefaultBirthCountry });
+            Assert.Equal(new[] { "2", "3", "4", "2", "3", "5", "3", "Konya" }, new[] { read.DefaultTitle, read.DefaultNationality, read.DefaultAddressCountry,
+                read.DefaultPassportType, read.DefaultSocialState, read.DefaultBirthCountry, read.DefaultEducation, read.DefaultAddressCity });
+            DataSetSettings saved = new DataSetSettings();
+            saved.ReadXml(path);
+            Assert.Equal("Umrah Co", ((DataSetSettings.SettingsRow)saved.Settings.Rows[0]).UoName);
+
+            // Without a settings file the defaults are unset, and the language is saved all the same.
+            File.Delete(path);
+            new AppConfig().SetLanguage(1);
+            Assert.Equal(1, new AppConfig().Language);
             File.Delete(path);
         }
     }
