@@ -56,18 +56,20 @@ namespace TurkeyOffline2011.Components
             {
                 // The three dot-separated parts are read as numbers, e.g. 10.2.0. A version with
                 // fewer than three parts throws and is treated as a failed check.
-                int cvYear = Convert.ToInt32(currVersion.Split('.')[0]);
-                int cvMonth = Convert.ToInt32(currVersion.Split('.')[1]);
-                int cvDay = Convert.ToInt32(currVersion.Split('.')[2]);
+                string[] cvParts = currVersion.Split('.');
+                int cvYear = Convert.ToInt32(cvParts[0]);
+                int cvMonth = Convert.ToInt32(cvParts[1]);
+                int cvDay = Convert.ToInt32(cvParts[2]);
                 int cv = (cvYear * 10000) + (cvMonth * 100) + cvDay;
                 // Null lookups or an empty CONFIGURATIONS table fail the check, and only the first
                 // configuration row is consulted.
                 if (lookups != null && lookups.CONFIGURATIONS.Count > 0)
                 {
                     string lookupVersion = lookups.CONFIGURATIONS[0].LOOKUP_VERSION;
-                    int lvYear = Convert.ToInt32(lookupVersion.Split('.')[0]);
-                    int lvMonth = Convert.ToInt32(lookupVersion.Split('.')[1]);
-                    int lvDay = Convert.ToInt32(lookupVersion.Split('.')[2]);
+                    string[] lvParts = lookupVersion.Split('.');
+                    int lvYear = Convert.ToInt32(lvParts[0]);
+                    int lvMonth = Convert.ToInt32(lvParts[1]);
+                    int lvDay = Convert.ToInt32(lvParts[2]);
                     int lv = (lvYear * 10000) + (lvMonth * 100) + lvDay;
                     // Lookups whose version is equal to or newer than the required one are
                     // accepted.
