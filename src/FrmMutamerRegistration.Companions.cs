@@ -30,7 +30,7 @@ namespace TurkeyOffline2011
             {
                 DateTime dtMutamerDate;
                 DateTime dtCompanionDate;
-                int Relationship;
+                int relationship;
                 double nDays;
                 double nDays1;
 
@@ -38,19 +38,19 @@ namespace TurkeyOffline2011
 
                 m_Mutamers.ApplyFilter("RT = " + m_SelectedNode.ID2, "");
 
-                foreach (DataRowView DRow in dvMutamers)
+                foreach (DataRowView row in dvMutamers)
                 {
                     if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     {
-                        if ((MyUtil.ToString(DRow["AFN"]) == tbCFirstName.Text) &&
-                            (MyUtil.ToString(DRow["ALN"]) == tbCLastName.Text))
+                        if ((MyUtil.ToString(row["AFN"]) == tbCFirstName.Text) &&
+                            (MyUtil.ToString(row["ALN"]) == tbCLastName.Text))
                         {
                             eProvider.SetError(tbCFirstName, Properties.SystemMessages.errMsg69);
                             return false;
                         }
                         else
-                            if ((tbCFirstNameAlt.Text.Length > 0) && (tbCLastNameAlt.Text.Length > 0) && (MyUtil.ToString(DRow["FN"]) == tbCFirstNameAlt.Text) &&
-                            (MyUtil.ToString(DRow["LN"]) == tbCLastNameAlt.Text))
+                            if ((tbCFirstNameAlt.Text.Length > 0) && (tbCLastNameAlt.Text.Length > 0) && (MyUtil.ToString(row["FN"]) == tbCFirstNameAlt.Text) &&
+                            (MyUtil.ToString(row["LN"]) == tbCLastNameAlt.Text))
                             {
                                 eProvider.SetError(tbCFirstNameAlt, Properties.SystemMessages.errMsg69);
                                 return false;
@@ -58,15 +58,15 @@ namespace TurkeyOffline2011
                     }
                     else
                     {
-                        if ((MyUtil.ToString(DRow["FN"]) == tbCFirstName.Text) &&
-                            (MyUtil.ToString(DRow["LN"]) == tbCLastName.Text))
+                        if ((MyUtil.ToString(row["FN"]) == tbCFirstName.Text) &&
+                            (MyUtil.ToString(row["LN"]) == tbCLastName.Text))
                         {
                             eProvider.SetError(tbCFirstName, Properties.SystemMessages.errMsg69);
                             return false;
                         }
                         else
-                            if ((tbCFirstNameAlt.Text.Length > 0) && (tbCLastNameAlt.Text.Length > 0) && (MyUtil.ToString(DRow["AFN"]) == tbCFirstNameAlt.Text) &&
-                            (MyUtil.ToString(DRow["ALN"]) == tbCLastNameAlt.Text))
+                            if ((tbCFirstNameAlt.Text.Length > 0) && (tbCLastNameAlt.Text.Length > 0) && (MyUtil.ToString(row["AFN"]) == tbCFirstNameAlt.Text) &&
+                            (MyUtil.ToString(row["ALN"]) == tbCLastNameAlt.Text))
                             {
                                 eProvider.SetError(tbCFirstNameAlt, Properties.SystemMessages.errMsg69);
                                 return false;
@@ -196,7 +196,7 @@ namespace TurkeyOffline2011
                 {
                     dtCompanionDate = tbCBirthDate.Value;
                     dtMutamerDate = tbBirthDate.Value;
-                    Relationship = Convert.ToInt32(cbCRelationship.SelectedValue);
+                    relationship = Convert.ToInt32(cbCRelationship.SelectedValue);
 
                     nDays = dtCompanionDate.Subtract(dtMutamerDate).TotalDays;
                     nDays1 = DateTime.Now.Date.Subtract(dtCompanionDate).TotalDays;
@@ -217,7 +217,7 @@ namespace TurkeyOffline2011
                         {
                             eProvider.SetError(tbCBirthDate, "");
                             //Don't check the age for the father
-                            if ((Relationship != 7) && (nDays <= 0))
+                            if ((relationship != 7) && (nDays <= 0))
                             {
                                 eProvider.SetError(tbCBirthDate, Properties.SystemMessages.errMsg39);
                                 return false;
@@ -329,30 +329,30 @@ namespace TurkeyOffline2011
             if (MutamerRow == null)
                 return;
 
-            int ID2 = MyUtil.ToInt(MutamerRow["II"]);
+            int mutamerId = MyUtil.ToInt(MutamerRow["II"]);
             for (int i = 0; i < dvCompanions.Count; i++)
             {
-                ListViewItem LVI = lvCompanions.Items.Add(dvCompanions[i]["DB"].ToString());
-                LVI.Tag = new NodeObject(NodeType.Companion, ID2, MyUtil.ToInt(dvCompanions[i]["II"]));
+                ListViewItem listItem = lvCompanions.Items.Add(dvCompanions[i]["DB"].ToString());
+                listItem.Tag = new NodeObject(NodeType.Companion, mutamerId, MyUtil.ToInt(dvCompanions[i]["II"]));
 
                 int relationShipVal = MyUtil.ToInt(dvCompanions[i]["RR"]);
                 cbCRelationship.SelectedValue = relationShipVal;
-                LVI.SubItems.Add(cbCRelationship.Text);
-                LVI.SubItems.Add(MyUtil.ToInt(dvCompanions[i]["G"]) == 1 ? Properties.SystemMessages.Male : Properties.SystemMessages.Female);
+                listItem.SubItems.Add(cbCRelationship.Text);
+                listItem.SubItems.Add(MyUtil.ToInt(dvCompanions[i]["G"]) == 1 ? Properties.SystemMessages.Male : Properties.SystemMessages.Female);
 
                 if (Globals.m_Configuration.Language == 1)
                 {
-                    LVI.SubItems.Add(MyUtil.rArabicObj(dvCompanions[i]["ALN"], dvCompanions[i]["LN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rArabicObj(dvCompanions[i]["AMN"], dvCompanions[i]["MN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rArabicObj(dvCompanions[i]["AFAN"], dvCompanions[i]["FAN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rArabicObj(dvCompanions[i]["AFN"], dvCompanions[i]["FN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["ALN"], dvCompanions[i]["LN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["AMN"], dvCompanions[i]["MN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["AFAN"], dvCompanions[i]["FAN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["AFN"], dvCompanions[i]["FN"]).ToString());
                 }
                 else
                 {
-                    LVI.SubItems.Add(MyUtil.rEnglishObj(dvCompanions[i]["LN"], dvCompanions[i]["ALN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rEnglishObj(dvCompanions[i]["MN"], dvCompanions[i]["AMN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rEnglishObj(dvCompanions[i]["FAN"], dvCompanions[i]["AFAN"]).ToString());
-                    LVI.SubItems.Add(MyUtil.rEnglishObj(dvCompanions[i]["FN"], dvCompanions[i]["AFN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstEnglishName(dvCompanions[i]["LN"], dvCompanions[i]["ALN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstEnglishName(dvCompanions[i]["MN"], dvCompanions[i]["AMN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstEnglishName(dvCompanions[i]["FAN"], dvCompanions[i]["AFAN"]).ToString());
+                    listItem.SubItems.Add(MyUtil.FirstEnglishName(dvCompanions[i]["FN"], dvCompanions[i]["AFN"]).ToString());
 
                 }
                 cbCRelationship.SelectedIndex = 0;
@@ -373,25 +373,25 @@ namespace TurkeyOffline2011
 
                 if (Globals.m_Configuration.Language == 1)
                 {
-                    tbCFirstName.Text = MyUtil.rArabicObj(CompanionRow["AFN"], CompanionRow["FN"]).ToString();
-                    tbCSecondName.Text = MyUtil.rArabicObj(CompanionRow["AFAN"], CompanionRow["FAN"]).ToString();
-                    tbCGrandfather.Text = MyUtil.rArabicObj(CompanionRow["AMN"], CompanionRow["MN"]).ToString();
-                    tbCLastName.Text = MyUtil.rArabicObj(CompanionRow["ALN"], CompanionRow["LN"]).ToString();
-                    tbCFirstNameAlt.Text = MyUtil.rEnglishObj(CompanionRow["FN"], CompanionRow["AFN"]).ToString();
-                    tbCSecondNameAlt.Text = MyUtil.rEnglishObj(CompanionRow["FAN"], CompanionRow["AFAN"]).ToString();
-                    tbCGrandfatherAlt.Text = MyUtil.rEnglishObj(CompanionRow["MN"], CompanionRow["AMN"]).ToString();
-                    tbCLastNameAlt.Text = MyUtil.rEnglishObj(CompanionRow["LN"], CompanionRow["ALN"]).ToString();
+                    tbCFirstName.Text = MyUtil.FirstArabicName(CompanionRow["AFN"], CompanionRow["FN"]).ToString();
+                    tbCSecondName.Text = MyUtil.FirstArabicName(CompanionRow["AFAN"], CompanionRow["FAN"]).ToString();
+                    tbCGrandfather.Text = MyUtil.FirstArabicName(CompanionRow["AMN"], CompanionRow["MN"]).ToString();
+                    tbCLastName.Text = MyUtil.FirstArabicName(CompanionRow["ALN"], CompanionRow["LN"]).ToString();
+                    tbCFirstNameAlt.Text = MyUtil.FirstEnglishName(CompanionRow["FN"], CompanionRow["AFN"]).ToString();
+                    tbCSecondNameAlt.Text = MyUtil.FirstEnglishName(CompanionRow["FAN"], CompanionRow["AFAN"]).ToString();
+                    tbCGrandfatherAlt.Text = MyUtil.FirstEnglishName(CompanionRow["MN"], CompanionRow["AMN"]).ToString();
+                    tbCLastNameAlt.Text = MyUtil.FirstEnglishName(CompanionRow["LN"], CompanionRow["ALN"]).ToString();
                 }
                 else
                 {
-                    tbCFirstName.Text = MyUtil.rEnglishObj(CompanionRow["FN"], CompanionRow["AFN"]).ToString();
-                    tbCSecondName.Text = MyUtil.rEnglishObj(CompanionRow["FAN"], CompanionRow["AFAN"]).ToString();
-                    tbCGrandfather.Text = MyUtil.rEnglishObj(CompanionRow["MN"], CompanionRow["AMN"]).ToString();
-                    tbCLastName.Text = MyUtil.rEnglishObj(CompanionRow["LN"], CompanionRow["ALN"]).ToString();
-                    tbCFirstNameAlt.Text = MyUtil.rArabicObj(CompanionRow["AFN"], CompanionRow["FN"]).ToString();
-                    tbCSecondNameAlt.Text = MyUtil.rArabicObj(CompanionRow["AFAN"], CompanionRow["FAN"]).ToString();
-                    tbCGrandfatherAlt.Text = MyUtil.rArabicObj(CompanionRow["AMN"], CompanionRow["MN"]).ToString();
-                    tbCLastNameAlt.Text = MyUtil.rArabicObj(CompanionRow["ALN"], CompanionRow["LN"]).ToString();
+                    tbCFirstName.Text = MyUtil.FirstEnglishName(CompanionRow["FN"], CompanionRow["AFN"]).ToString();
+                    tbCSecondName.Text = MyUtil.FirstEnglishName(CompanionRow["FAN"], CompanionRow["AFAN"]).ToString();
+                    tbCGrandfather.Text = MyUtil.FirstEnglishName(CompanionRow["MN"], CompanionRow["AMN"]).ToString();
+                    tbCLastName.Text = MyUtil.FirstEnglishName(CompanionRow["LN"], CompanionRow["ALN"]).ToString();
+                    tbCFirstNameAlt.Text = MyUtil.FirstArabicName(CompanionRow["AFN"], CompanionRow["FN"]).ToString();
+                    tbCSecondNameAlt.Text = MyUtil.FirstArabicName(CompanionRow["AFAN"], CompanionRow["FAN"]).ToString();
+                    tbCGrandfatherAlt.Text = MyUtil.FirstArabicName(CompanionRow["AMN"], CompanionRow["MN"]).ToString();
+                    tbCLastNameAlt.Text = MyUtil.FirstArabicName(CompanionRow["ALN"], CompanionRow["LN"]).ToString();
                 }
 
                 cbCGender.SelectedValue = MyUtil.ToInt(CompanionRow["G"]);
@@ -400,8 +400,8 @@ namespace TurkeyOffline2011
                 tbCBirthDate.Value = MyUtil.FromStringToDate(CompanionRow["DB"].ToString());
                 for (int i = 0; i < lvCompanions.Items.Count; i++)
                 {
-                    NodeObject OBJ = (NodeObject)lvCompanions.Items[i].Tag;
-                    if (OBJ.ID2 == MyUtil.ToInt(CompanionRow["II"]))
+                    NodeObject nodeInfo = (NodeObject)lvCompanions.Items[i].Tag;
+                    if (nodeInfo.ID2 == MyUtil.ToInt(CompanionRow["II"]))
                     {
                         lvCompanions.Items[i].Selected = true;
                         break;
@@ -452,7 +452,7 @@ namespace TurkeyOffline2011
             CancelCompanion();
         }
 
-        private void cbPassportNumber_VisibleChanged(object sender, System.EventArgs e)
+        private void cbSponsorFirstName_VisibleChanged(object sender, System.EventArgs e)
         {
             lblMuhram.Visible = cbSponsorFirstName.Visible;
         }

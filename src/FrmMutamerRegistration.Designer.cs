@@ -218,7 +218,7 @@ namespace TurkeyOffline2011
             this.cbSponsorFirstName.Name = "cbSponsorFirstName";
             this.toolTip1.SetToolTip(this.cbSponsorFirstName, resources.GetString("cbSponsorFirstName.ToolTip"));
             this.cbSponsorFirstName.VisibleChanged +=
-                new System.EventHandler(this.cbPassportNumber_VisibleChanged);
+                new System.EventHandler(this.cbSponsorFirstName_VisibleChanged);
             // 
             // cbMuhramRelationship
             // 

@@ -63,13 +63,13 @@ namespace TurkeyOffline2011
                     // choice is made in RefreshTree.
                     if (Globals.m_Configuration.Language == 1)
                     {
-                        nodeName = MyUtil.rArabicObj(CompanionRow["AFN"], CompanionRow["FN"]) + " "
-                                   + MyUtil.rArabicObj(CompanionRow["ALN"], CompanionRow["LN"]);
+                        nodeName = MyUtil.FirstArabicName(CompanionRow["AFN"], CompanionRow["FN"]) + " "
+                                   + MyUtil.FirstArabicName(CompanionRow["ALN"], CompanionRow["LN"]);
                     }
                     else
                     {
-                        nodeName = MyUtil.rEnglishObj(CompanionRow["FN"], CompanionRow["AFN"]) + " "
-                                   + MyUtil.rEnglishObj(CompanionRow["LN"], CompanionRow["ALN"]);
+                        nodeName = MyUtil.FirstEnglishName(CompanionRow["FN"], CompanionRow["AFN"]) + " "
+                                   + MyUtil.FirstEnglishName(CompanionRow["LN"], CompanionRow["ALN"]);
                     }
 
                     id1 = Convert.ToInt32(MutamerRow["II"]);
@@ -85,13 +85,13 @@ namespace TurkeyOffline2011
 
                     if (Globals.m_Configuration.Language == 1)
                     {
-                        nodeName = MyUtil.rArabicObj(MutamerRow["AFN"], MutamerRow["FN"]) + " "
-                                   + MyUtil.rArabicObj(MutamerRow["ALN"], MutamerRow["LN"]);
+                        nodeName = MyUtil.FirstArabicName(MutamerRow["AFN"], MutamerRow["FN"]) + " "
+                                   + MyUtil.FirstArabicName(MutamerRow["ALN"], MutamerRow["LN"]);
                     }
                     else
                     {
-                        nodeName = MyUtil.rEnglishObj(MutamerRow["FN"], MutamerRow["AFN"]) + " "
-                                   + MyUtil.rEnglishObj(MutamerRow["LN"], MutamerRow["ALN"]);
+                        nodeName = MyUtil.FirstEnglishName(MutamerRow["FN"], MutamerRow["AFN"]) + " "
+                                   + MyUtil.FirstEnglishName(MutamerRow["LN"], MutamerRow["ALN"]);
                     }
 
                     id1 = Convert.ToInt32(MutamerRow["MIG"]);
@@ -175,12 +175,12 @@ namespace TurkeyOffline2011
         /// </param>
         private void TbBirthDate_ValueChanged(object sender, EventArgs e)
         {
-            double ealpsed;
+            double elapsed;
             DateTime now = DateTime.Now;
             // TotalDays includes the time of day. For example, a picker value of today at 18:00
             // checked at 10:00 gives about -0.33, so it is rejected like any future date.
-            ealpsed = ((TimeSpan)now.Subtract(this.tbBirthDate.Value)).TotalDays;
-            if (ealpsed < 0)
+            elapsed = ((TimeSpan)now.Subtract(this.tbBirthDate.Value)).TotalDays;
+            if (elapsed < 0)
             {
                 this.eProvider.SetError(this.tbBirthDate, SystemMessages.errMsg09);
                 // A rejected date is replaced with one day before now. The error text is set
@@ -783,14 +783,12 @@ namespace TurkeyOffline2011
             try
             {
                 // The old data set is cleared before the new Mutamers object replaces it.
-                // myMutamers and m_Mutamers then refer to the same object.
-                this.myMutamers.ClearDataSet();
+                this.m_Mutamers.ClearDataSet();
 
-                this.myMutamers = new Mutamers(this.dsLookups);
-                this.dsMutamers = this.myMutamers.DS_Mutamers;
-                this.dvMutamers = this.myMutamers.DV_Mutamers;
+                this.m_Mutamers = new Mutamers(this.dsLookups);
+                this.dsMutamers = this.m_Mutamers.DS_Mutamers;
+                this.dvMutamers = this.m_Mutamers.DV_Mutamers;
 
-                this.m_Mutamers = this.myMutamers;
                 // AcceptChanges makes the empty group start with no pending row changes.
                 this.dsMutamers.AcceptChanges();
 
@@ -852,11 +850,11 @@ namespace TurkeyOffline2011
             {
                 string filePath = this.CurrentFilePath;
                 // An empty CurrentFilePath means nothing is saved and no message appears. A save
-                // also needs CheckMutamersDoublicationNames to pass.
-                if ((filePath != string.Empty) && this.CheckMutamersDoublicationNames())
+                // also needs CheckMutamersDuplicateNames to pass.
+                if ((filePath != string.Empty) && this.CheckMutamersDuplicateNames())
                 {
                     // MNR is recalculated before writing, so the file holds the current values.
-                    this.m_Mutamers.RecalcualatMutamersMNR();
+                    this.m_Mutamers.RecalculateMutamersMNR();
 
                     this.m_Mutamers.SaveMutamers(filePath);
 
@@ -901,13 +899,13 @@ namespace TurkeyOffline2011
 
                     if (Globals.m_Configuration.Language == 1)
                     {
-                        firstName = MyUtil.rArabicObj(this.MutamerRow["AFN"], this.MutamerRow["FN"]).ToString();
-                        lastName = MyUtil.rArabicObj(this.MutamerRow["ALN"], this.MutamerRow["LN"]).ToString();
+                        firstName = MyUtil.FirstArabicName(this.MutamerRow["AFN"], this.MutamerRow["FN"]).ToString();
+                        lastName = MyUtil.FirstArabicName(this.MutamerRow["ALN"], this.MutamerRow["LN"]).ToString();
                     }
                     else
                     {
-                        firstName = MyUtil.rEnglishObj(this.MutamerRow["FN"], this.MutamerRow["AFN"]).ToString();
-                        lastName = MyUtil.rEnglishObj(this.MutamerRow["LN"], this.MutamerRow["ALN"]).ToString();
+                        firstName = MyUtil.FirstEnglishName(this.MutamerRow["FN"], this.MutamerRow["AFN"]).ToString();
+                        lastName = MyUtil.FirstEnglishName(this.MutamerRow["LN"], this.MutamerRow["ALN"]).ToString();
                     }
 
                     // Mutamer nodes are searched only among the direct children of GroupNode. The
@@ -944,13 +942,13 @@ namespace TurkeyOffline2011
                     id2 = MyUtil.ToInt(this.CompanionRow["II"]);
                     if (Globals.m_Configuration.Language == 1)
                     {
-                        firstName = MyUtil.rArabicObj(this.CompanionRow["AFN"], this.CompanionRow["FN"]).ToString();
-                        lastName = MyUtil.rArabicObj(this.CompanionRow["ALN"], this.CompanionRow["LN"]).ToString();
+                        firstName = MyUtil.FirstArabicName(this.CompanionRow["AFN"], this.CompanionRow["FN"]).ToString();
+                        lastName = MyUtil.FirstArabicName(this.CompanionRow["ALN"], this.CompanionRow["LN"]).ToString();
                     }
                     else
                     {
-                        firstName = MyUtil.rEnglishObj(this.CompanionRow["FN"], this.CompanionRow["AFN"]).ToString();
-                        lastName = MyUtil.rEnglishObj(this.CompanionRow["LN"], this.CompanionRow["ALN"]).ToString();
+                        firstName = MyUtil.FirstEnglishName(this.CompanionRow["FN"], this.CompanionRow["AFN"]).ToString();
+                        lastName = MyUtil.FirstEnglishName(this.CompanionRow["LN"], this.CompanionRow["ALN"]).ToString();
                     }
 
                     // Companion nodes are searched only one level below the mutamer nodes,
@@ -1167,7 +1165,7 @@ namespace TurkeyOffline2011
         {
             // The file is loaded into a separate Mutamers object. The current group is replaced
             // only when LoadMutamersFromFile returns true.
-            var myMut = new Mutamers(this.dsLookups);
+            var loadedMutamers = new Mutamers(this.dsLookups);
             var openFile = new OpenFileDialog { Filter = @"xml files (*.xml)|*.xml" };
 
             string filePath = string.Empty;
@@ -1184,14 +1182,13 @@ namespace TurkeyOffline2011
                 return;
             }
 
-            if (myMut.LoadMutamersFromFile(filePath))
+            if (loadedMutamers.LoadMutamersFromFile(filePath))
             {
                 this.CurrentFilePath = filePath;
-                this.myMutamers = myMut;
-                this.dsMutamers = myMut.DS_Mutamers;
-                this.dvMutamers = myMut.DV_Mutamers;
+                this.m_Mutamers = loadedMutamers;
+                this.dsMutamers = loadedMutamers.DS_Mutamers;
+                this.dvMutamers = loadedMutamers.DV_Mutamers;
 
-                this.m_Mutamers = myMut;
                 // Accepting changes right after loading makes the loaded rows count as unmodified.
                 this.dsMutamers.AcceptChanges();
 

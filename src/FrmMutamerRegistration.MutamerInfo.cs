@@ -158,40 +158,40 @@ namespace TurkeyOffline2011
             // take the plain ones. Otherwise the two roles swap.
             if (Globals.m_Configuration.Language == 1)
             {
-                tbFirstName.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AFN"],
+                tbFirstName.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AFN"],
                                     MutamerRow["FN"]));
-                tbSecondName.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AFAN"],
+                tbSecondName.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AFAN"],
                     MutamerRow["FAN"]));
-                tbGrandfather.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AMN"],
+                tbGrandfather.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AMN"],
                     MutamerRow["MN"]));
-                tbLastName.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["ALN"],
+                tbLastName.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["ALN"],
                     MutamerRow["LN"]));
-                tbFirstNameAlt.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["FN"],
+                tbFirstNameAlt.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["FN"],
                     MutamerRow["AFN"]));
-                tbSecondNameAlt.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["FAN"],
+                tbSecondNameAlt.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["FAN"],
                     MutamerRow["AFAN"]));
-                tbGrandfatherAlt.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["MN"],
+                tbGrandfatherAlt.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["MN"],
                     MutamerRow["AMN"]));
-                tbLastNameAlt.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["LN"],
+                tbLastNameAlt.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["LN"],
                     MutamerRow["ALN"]));
             }
             else
             {
-                tbFirstName.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["FN"], 
+                tbFirstName.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["FN"], 
                     MutamerRow["AFN"]));
-                tbSecondName.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["FAN"], 
+                tbSecondName.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["FAN"], 
                     MutamerRow["AFAN"]));
-                tbGrandfather.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["MN"],
+                tbGrandfather.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["MN"],
                     MutamerRow["AMN"]));
-                tbLastName.Text = MyUtil.ToString(MyUtil.rEnglishObj(MutamerRow["LN"],
+                tbLastName.Text = MyUtil.ToString(MyUtil.FirstEnglishName(MutamerRow["LN"],
                     MutamerRow["ALN"]));
-                tbFirstNameAlt.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AFN"], 
+                tbFirstNameAlt.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AFN"], 
                     MutamerRow["FN"]));
-                tbSecondNameAlt.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AFAN"],
+                tbSecondNameAlt.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AFAN"],
                     MutamerRow["FAN"]));
-                tbGrandfatherAlt.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["AMN"],
+                tbGrandfatherAlt.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AMN"],
                     MutamerRow["MN"]));
-                tbLastNameAlt.Text = MyUtil.ToString(MyUtil.rArabicObj(MutamerRow["ALN"],
+                tbLastNameAlt.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["ALN"],
                     MutamerRow["LN"]));
             }
 

@@ -14,9 +14,9 @@ namespace TurkeyOffline2011
     {
         #region - Private -
         /// <summary>
-        /// Check . This one will check for any doublication of mutamer names
+        /// Check . This one will check for any duplication of mutamer names
         /// </summary>
-        private bool CheckMutamersDoublicationNames()
+        private bool CheckMutamersDuplicateNames()
         {
 
             try
@@ -317,30 +317,30 @@ namespace TurkeyOffline2011
                     myRow["TC"] = title;
                 }
                 // With language 1 the main text boxes hold Arabic and the Alt boxes English, so
-                // the argument order to rArabicObj and rEnglishObj is swapped.
+                // the argument order to FirstArabicName and FirstEnglishName is swapped.
                 if (Globals.m_Configuration.Language == 1)
                 {
-                    myRow["AFN"] = MyUtil.rArabicObj(firstName, firstNameAlt);
-                    myRow["ALN"] = MyUtil.rArabicObj(lastName, lastNameAlt);
-                    myRow["AFAN"] = MyUtil.rArabicObj(secondName, secondNameAlt);
-                    myRow["AMN"] = MyUtil.rArabicObj(grandfatherName, grandfatherNameAlt);
+                    myRow["AFN"] = MyUtil.FirstArabicName(firstName, firstNameAlt);
+                    myRow["ALN"] = MyUtil.FirstArabicName(lastName, lastNameAlt);
+                    myRow["AFAN"] = MyUtil.FirstArabicName(secondName, secondNameAlt);
+                    myRow["AMN"] = MyUtil.FirstArabicName(grandfatherName, grandfatherNameAlt);
                   
-                    myRow["FN"] = MyUtil.rEnglishObj(firstNameAlt, firstName);
-                    myRow["LN"] = MyUtil.rEnglishObj(lastNameAlt, lastName);
-                    myRow["FAN"] = MyUtil.rEnglishObj(secondNameAlt, secondName);
-                    myRow["MN"] = MyUtil.rEnglishObj(grandfatherNameAlt, grandfatherName);
+                    myRow["FN"] = MyUtil.FirstEnglishName(firstNameAlt, firstName);
+                    myRow["LN"] = MyUtil.FirstEnglishName(lastNameAlt, lastName);
+                    myRow["FAN"] = MyUtil.FirstEnglishName(secondNameAlt, secondName);
+                    myRow["MN"] = MyUtil.FirstEnglishName(grandfatherNameAlt, grandfatherName);
                 }
                 else
                 {
-                    myRow["FN"] = MyUtil.rEnglishObj(firstName, firstNameAlt);
-                    myRow["LN"] = MyUtil.rEnglishObj(lastName, lastNameAlt);
-                    myRow["FAN"] = MyUtil.rEnglishObj(secondName, secondNameAlt);
-                    myRow["MN"] = MyUtil.rEnglishObj(grandfatherName, grandfatherNameAlt);
+                    myRow["FN"] = MyUtil.FirstEnglishName(firstName, firstNameAlt);
+                    myRow["LN"] = MyUtil.FirstEnglishName(lastName, lastNameAlt);
+                    myRow["FAN"] = MyUtil.FirstEnglishName(secondName, secondNameAlt);
+                    myRow["MN"] = MyUtil.FirstEnglishName(grandfatherName, grandfatherNameAlt);
 
-                    myRow["AFN"] = MyUtil.rArabicObj(firstNameAlt, firstName);
-                    myRow["ALN"] = MyUtil.rArabicObj(lastNameAlt, lastName);
-                    myRow["AFAN"] = MyUtil.rArabicObj(secondNameAlt, secondName);
-                    myRow["AMN"] = MyUtil.rArabicObj(grandfatherNameAlt, grandfatherName);
+                    myRow["AFN"] = MyUtil.FirstArabicName(firstNameAlt, firstName);
+                    myRow["ALN"] = MyUtil.FirstArabicName(lastNameAlt, lastName);
+                    myRow["AFAN"] = MyUtil.FirstArabicName(secondNameAlt, secondName);
+                    myRow["AMN"] = MyUtil.FirstArabicName(grandfatherNameAlt, grandfatherName);
                 }
                 // The date fields are stored as strings, so this is called before any
                 // FromDateToString conversion.
@@ -631,14 +631,14 @@ namespace TurkeyOffline2011
             {
                 return false;
             }
-            NodeObject indicesEx = (NodeObject)selectedItem.Tag;
+            NodeObject nodeInfo = (NodeObject)selectedItem.Tag;
             // The tree is refreshed before the rows are removed.
             RefreshTree(NodeType.Companion, RefreshType.Delete);
             #endregion
             try
             {
                 // count map with muatamer ii
-                DAL.DataSetMutamers.MUTAMERSRow rowCompanion = dsMutamers.MUTAMERS.FindByII(indicesEx.ID2);
+                DAL.DataSetMutamers.MUTAMERSRow rowCompanion = dsMutamers.MUTAMERS.FindByII(nodeInfo.ID2);
                 // The owner is found through the companion's RT, and its MNR is lowered by one,
                 // e.g. 3 becomes 2.
                 int mutamerId = MyUtil.ToInt(rowCompanion["RT"]);

@@ -72,19 +72,15 @@ namespace TurkeyOffline2011
             {
                 btnNewGroup.Visible = false;
                 Globals.m_Configuration = new Components.AppConfig();
-                dvCompanions = new DataView();
                 eProvider = new ErrorProvider();
-                dvSponsors = new DataView();
                 myResources = new ResourceManager(typeof(FrmMutamerRegistration));
                 this.dsLookups = new TurkeyOffline2011.DAL.DataSetLookups();
-                this.myMutamers = new TurkeyOffline2011.Components.Mutamers(this.dsLookups);
-                this.dsMutamers = this.myMutamers.DS_Mutamers;
-                this.dvMutamers = this.myMutamers.DV_Mutamers;
-                this.dsArchivedMutamers = this.myMutamers.DS_Archived_Mutamers;
-                this.dvMutamers = this.myMutamers.DV_Mutamers;
+                this.m_Mutamers = new TurkeyOffline2011.Components.Mutamers(this.dsLookups);
+                this.dsMutamers = this.m_Mutamers.DS_Mutamers;
+                this.dsArchivedMutamers = this.m_Mutamers.DS_Archived_Mutamers;
+                this.dvMutamers = this.m_Mutamers.DV_Mutamers;
                 this.dvSponsors = new DataView();
                 this.dvCompanions = new DataView();
-                m_Mutamers = myMutamers;
 
                 // Lookups must be loaded before the containers and bindings, because both read
                 // dsLookups tables.
@@ -178,9 +174,9 @@ namespace TurkeyOffline2011
                     DataRow drSponsor = dtSponsors.NewRow();
                     String fullname;
                     if (Globals.m_Configuration.Language == 1)
-                        fullname = Components.MyUtil.rArabicObj(dvSponsors.Table.Rows[i]["AFN"], dvSponsors.Table.Rows[i]["FN"]) + " " + Components.MyUtil.rArabicObj(dvSponsors.Table.Rows[i]["ALN"], dvSponsors.Table.Rows[i]["LN"]);
+                        fullname = Components.MyUtil.FirstArabicName(dvSponsors.Table.Rows[i]["AFN"], dvSponsors.Table.Rows[i]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvSponsors.Table.Rows[i]["ALN"], dvSponsors.Table.Rows[i]["LN"]);
                     else
-                        fullname = Components.MyUtil.rEnglishObj(dvSponsors.Table.Rows[i]["FN"], dvSponsors.Table.Rows[i]["AFN"]) + " " + Components.MyUtil.rEnglishObj(dvSponsors.Table.Rows[i]["LN"], dvSponsors.Table.Rows[i]["ALN"]);
+                        fullname = Components.MyUtil.FirstEnglishName(dvSponsors.Table.Rows[i]["FN"], dvSponsors.Table.Rows[i]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvSponsors.Table.Rows[i]["LN"], dvSponsors.Table.Rows[i]["ALN"]);
                     // The display text is the name and PN joined by " - ". For example, a first
                     // name "Ali", last name "Hassan" and PN "X1" give "Ali Hassan - X1".
                     drSponsor["Name"] = fullname + " - " + dvSponsors.Table.Rows[i]["PN"];
@@ -501,9 +497,9 @@ namespace TurkeyOffline2011
                 {
                     string sMutamerName;
                     if (Globals.m_Configuration.Language == 1)
-                        sMutamerName = Components.MyUtil.rArabicObj(dvMutamers[i]["AFN"], dvMutamers[i]["FN"]) + " " + Components.MyUtil.rArabicObj(dvMutamers[i]["ALN"], dvMutamers[i]["LN"]);
+                        sMutamerName = Components.MyUtil.FirstArabicName(dvMutamers[i]["AFN"], dvMutamers[i]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvMutamers[i]["ALN"], dvMutamers[i]["LN"]);
                     else
-                        sMutamerName = Components.MyUtil.rEnglishObj(dvMutamers[i]["FN"], dvMutamers[i]["AFN"]) + " " + Components.MyUtil.rEnglishObj(dvMutamers[i]["LN"], dvMutamers[i]["ALN"]);
+                        sMutamerName = Components.MyUtil.FirstEnglishName(dvMutamers[i]["FN"], dvMutamers[i]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvMutamers[i]["LN"], dvMutamers[i]["ALN"]);
 
                     GroupSubNode = new TreeNode(sMutamerName, 3, 3);
                     GroupNode.Nodes.Add(GroupSubNode);
@@ -522,9 +518,9 @@ namespace TurkeyOffline2011
                         {
                             //Companion Node
                             if (Globals.m_Configuration.Language == 1)
-                                sMutamerName = Components.MyUtil.rArabicObj(dvCompanions[j]["AFN"], dvCompanions[j]["FN"]) + " " + Components.MyUtil.rArabicObj(dvCompanions[j]["ALN"], dvCompanions[j]["LN"]);
+                                sMutamerName = Components.MyUtil.FirstArabicName(dvCompanions[j]["AFN"], dvCompanions[j]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvCompanions[j]["ALN"], dvCompanions[j]["LN"]);
                             else
-                                sMutamerName = Components.MyUtil.rEnglishObj(dvCompanions[j]["FN"], dvCompanions[j]["AFN"]) + " " + Components.MyUtil.rEnglishObj(dvCompanions[j]["LN"], dvCompanions[j]["ALN"]);
+                                sMutamerName = Components.MyUtil.FirstEnglishName(dvCompanions[j]["FN"], dvCompanions[j]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvCompanions[j]["LN"], dvCompanions[j]["ALN"]);
 
 
                             CompanionNode = new TreeNode(sMutamerName, 4, 4);
@@ -696,7 +692,7 @@ namespace TurkeyOffline2011
             try
             {
                 // Recalculated before counting so the counts use current values.
-                m_Mutamers.RecalcualatMutamersMNR();
+                m_Mutamers.RecalculateMutamersMNR();
                 // The empty filter counts every row, companions included. For example, 3
                 // travellers and 2 companions show 5 here and 2 as companions.
                 m_Mutamers.ApplyFilter("", "");//Apply Filter

@@ -197,7 +197,6 @@ namespace TurkeyOffline2011
         /// or copied.
         /// </summary>
         private DataSetMutamers dsArchivedMutamers;
-        private Mutamers myMutamers;
         private Mutamers m_Mutamers;
         /// <summary>
         /// A DataView does not copy rows. Edits made through dvMutamers, dvSponsors or dvCompanions

@@ -24,9 +24,9 @@ namespace TurkeyOffline2011.Components
         private string m_BirthCountry;
         private string m_PassportType;
         private string m_AddressCountry;
-        private string m_defautlAddressCity;
+        private string m_DefaultAddressCity;
         private string m_Nationality;
-        private string m_defautlPassportCity;
+        private string m_DefaultPassportCity;
         private string m_DefaultBirthCity;
         private int m_Language;
 
@@ -85,14 +85,14 @@ namespace TurkeyOffline2011.Components
 
         public string DefaultPassportCity
         {
-            get { return m_defautlPassportCity; }
-            set { m_defautlPassportCity = value; }
+            get { return m_DefaultPassportCity; }
+            set { m_DefaultPassportCity = value; }
         }
 
         public string DefaultAddressCity
         {
-            get { return m_defautlAddressCity ; }
-            set { m_defautlAddressCity = value ; }
+            get { return m_DefaultAddressCity ; }
+            set { m_DefaultAddressCity = value ; }
         }
 
         public string DefaultPassportType
@@ -150,7 +150,7 @@ namespace TurkeyOffline2011.Components
                     DefaultPassportType = MyUtil.ToString(row.DefaultPassportType);
                     DefaultSocialState = MyUtil.ToString(row.DefaultSocialState);
                     DefaultBirthCountry = MyUtil.ToString(row.DefautlBirthCountry);
-                    m_defautlAddressCity = MyUtil.ToString(row.DefaultAddressCity);
+                    m_DefaultAddressCity = MyUtil.ToString(row.DefaultAddressCity);
                 }
 
             }
@@ -226,7 +226,7 @@ namespace TurkeyOffline2011.Components
             m_Nationality = "";
 
             NoMuhnoOsbt = 0;
-            m_defautlAddressCity = "";
+            m_DefaultAddressCity = "";
         }
 
         /// <summary>

@@ -27,16 +27,16 @@ namespace TurkeyOffline2011.Components
 
                 RijndaelManaged RMCrypto = new RijndaelManaged();
 
-                CryptoStream sctream = new CryptoStream(fsOut, RMCrypto.CreateEncryptor(key, key), CryptoStreamMode.Write);
+                CryptoStream cstream = new CryptoStream(fsOut, RMCrypto.CreateEncryptor(key, key), CryptoStreamMode.Write);
 
                 FileStream fsIn = new FileStream(TempFile, FileMode.Open);
 
                 int data;
                 while ((data = fsIn.ReadByte()) != -1)
-                    sctream.WriteByte((byte)data);
+                    cstream.WriteByte((byte)data);
 
                 fsIn.Close();
-                sctream.Close();
+                cstream.Close();
                 fsOut.Close();
                 return true;
             }

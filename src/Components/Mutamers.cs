@@ -375,7 +375,7 @@ namespace TurkeyOffline2011.Components
         /// All other rows keep their MNR, deleted rows are passed over, and the nested scan is
         /// quadratic in the row count.
         /// </summary>
-        public void RecalcualatMutamersMNR()
+        public void RecalculateMutamersMNR()
         {
             short count;
             foreach (DataSetMutamers.MUTAMERSRow row in DS_Mutamers.MUTAMERS.Rows)

@@ -10,7 +10,7 @@ namespace TurkeyOffline2011.Components
 {
     public static class MyUtil
     {
-        #region static intones
+        #region static conversions
         /// <summary>
         /// obj must not be null, because ToString is called on it directly. Text that does not
         /// parse returns def, so "12a" gives def.
@@ -259,7 +259,7 @@ namespace TurkeyOffline2011.Components
         /// The length test is needed because IsValidArabicName accepts blank text. obj1 wins over
         /// obj2, and the untrimmed original object is returned. Neither argument may be null.
         /// </summary>
-        public static object rArabicObj(object obj1, object obj2)
+        public static object FirstArabicName(object obj1, object obj2)
         {
             if (obj1.ToString().Trim().Length > 0 && MyUtil.IsValidArabicName(obj1.ToString().Trim()))
             {
@@ -275,9 +275,9 @@ namespace TurkeyOffline2011.Components
         }
 
         /// <summary>
-        /// Same order and rules as rArabicObj, checked against English names.
+        /// Same order and rules as FirstArabicName, checked against English names.
         /// </summary>
-        public static object rEnglishObj(object obj1, object obj2)
+        public static object FirstEnglishName(object obj1, object obj2)
         {
             if (obj1.ToString().Trim().Length > 0 && MyUtil.IsValidEnglishName(obj1.ToString().Trim()))
             {

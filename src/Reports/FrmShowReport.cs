@@ -59,7 +59,7 @@ namespace TurkeyOffline2011.Reports
             this.Font = null;
             this.Icon = null;
             this.Name = "FrmShowReport";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmShowReport_Load);
             this.ResumeLayout(false);
 
         }
@@ -72,7 +72,7 @@ namespace TurkeyOffline2011.Reports
         {
             InitializeComponent();
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmShowReport_Load(object sender, EventArgs e)
         {
             this.reportViewer1.RefreshReport();
         }

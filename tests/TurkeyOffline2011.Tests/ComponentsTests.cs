@@ -101,7 +101,7 @@ namespace TurkeyOffline2011.Tests
 
             Assert.Empty(m.DS_Mutamers.MUTAMERS.Select("MIG = 1"));
             Assert.Equal(2, m.DS_Mutamers.MUTAMERS.Select("MIG = 2").Length);
-            m.RecalcualatMutamersMNR();
+            m.RecalculateMutamersMNR();
             Assert.Equal(1, head.MNR);
         }
 
