@@ -248,7 +248,7 @@ namespace TurkeyOffline2011
                 //Companion Type
                 try
                 {
-                    if (MyUtil.ToInt(cbCRelationship.SelectedValue.ToString().Trim()) == 15 || MyUtil.ToInt(cbCRelationship.SelectedValue.ToString().Trim()) == -1)
+                    if (MyUtil.ToInt(cbCRelationship.SelectedValue.ToString().Trim()) == (int)Relationship.Notrelated || MyUtil.ToInt(cbCRelationship.SelectedValue.ToString().Trim()) == -1)
                     {
                         eProvider.SetError(cbCRelationship, Properties.SystemMessages.errMsg42);
                         return false;
@@ -340,7 +340,7 @@ namespace TurkeyOffline2011
                 listItem.SubItems.Add(cbCRelationship.Text);
                 listItem.SubItems.Add(MyUtil.ToInt(dvCompanions[i]["G"]) == 1 ? Properties.SystemMessages.Male : Properties.SystemMessages.Female);
 
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                 {
                     listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["ALN"], dvCompanions[i]["LN"]).ToString());
                     listItem.SubItems.Add(MyUtil.FirstArabicName(dvCompanions[i]["AMN"], dvCompanions[i]["MN"]).ToString());
@@ -371,7 +371,7 @@ namespace TurkeyOffline2011
                 if (CompanionRow == null)
                     return;
 
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                 {
                     tbCFirstName.Text = MyUtil.FirstArabicName(CompanionRow["AFN"], CompanionRow["FN"]).ToString();
                     tbCSecondName.Text = MyUtil.FirstArabicName(CompanionRow["AFAN"], CompanionRow["FAN"]).ToString();

@@ -61,7 +61,7 @@ namespace TurkeyOffline2011
 
                     // When Language is 1, the A-prefixed name columns are passed first. The same
                     // choice is made in RefreshTree.
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     {
                         nodeName = MyUtil.FirstArabicName(CompanionRow["AFN"], CompanionRow["FN"]) + " "
                                    + MyUtil.FirstArabicName(CompanionRow["ALN"], CompanionRow["LN"]);
@@ -83,7 +83,7 @@ namespace TurkeyOffline2011
                         return;
                     }
 
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     {
                         nodeName = MyUtil.FirstArabicName(MutamerRow["AFN"], MutamerRow["FN"]) + " "
                                    + MyUtil.FirstArabicName(MutamerRow["ALN"], MutamerRow["LN"]);
@@ -268,7 +268,7 @@ namespace TurkeyOffline2011
                     // Any other code shows it and sets HaveMuhram.
                     if (this.cbMuhramRelationship.SelectedValue == null
                         || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == -1
-                        || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == 15)
+                        || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == (int)Relationship.Notrelated)
                     {
                         backcolor = SystemColors.ControlLightLight;
                         this.cbSponsorFirstName.Enabled = false;
@@ -309,7 +309,7 @@ namespace TurkeyOffline2011
             {
                 if (this.cbMuhramRelationship.SelectedValue == null
                     || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == -1
-                    || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == 15)
+                    || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == (int)Relationship.Notrelated)
                 {
                     backcolor = SystemColors.ControlLightLight;
                     this.cbSponsorFirstName.Enabled = false;
@@ -358,7 +358,7 @@ namespace TurkeyOffline2011
                         // SelectedIndexChanged handler. Keep all three in step.
                         if (this.cbMuhramRelationship.SelectedValue == null
                             || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == -1
-                            || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == 15)
+                            || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == (int)Relationship.Notrelated)
                         {
                             backcolor = SystemColors.ControlLightLight;
                             this.cbSponsorFirstName.Enabled = false;
@@ -897,7 +897,7 @@ namespace TurkeyOffline2011
                     id1 = MyUtil.ToInt(this.MutamerRow["MIG"]);
                     id2 = MyUtil.ToInt(this.MutamerRow["II"]);
 
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     {
                         firstName = MyUtil.FirstArabicName(this.MutamerRow["AFN"], this.MutamerRow["FN"]).ToString();
                         lastName = MyUtil.FirstArabicName(this.MutamerRow["ALN"], this.MutamerRow["LN"]).ToString();
@@ -940,7 +940,7 @@ namespace TurkeyOffline2011
                 {
                     id1 = MyUtil.ToInt(this.MutamerRow["II"]);
                     id2 = MyUtil.ToInt(this.CompanionRow["II"]);
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     {
                         firstName = MyUtil.FirstArabicName(this.CompanionRow["AFN"], this.CompanionRow["FN"]).ToString();
                         lastName = MyUtil.FirstArabicName(this.CompanionRow["ALN"], this.CompanionRow["LN"]).ToString();

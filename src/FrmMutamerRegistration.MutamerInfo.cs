@@ -156,7 +156,7 @@ namespace TurkeyOffline2011
             cbTitle.SelectedValue = (decimal)MyUtil.ToInt(MutamerRow["TC"]);
             // For language 1 the main name fields take the A-prefixed columns and the Alt fields
             // take the plain ones. Otherwise the two roles swap.
-            if (Globals.m_Configuration.Language == 1)
+            if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
             {
                 tbFirstName.Text = MyUtil.ToString(MyUtil.FirstArabicName(MutamerRow["AFN"],
                                     MutamerRow["FN"]));

@@ -265,7 +265,7 @@ namespace TurkeyOffline2011
                     myRow["RR"] = MyUtil.ToInt(cbMuhramRelationship.SelectedValue);
                     // With relationship 15 the record has no sponsor, so RT is null. Any other
                     // relationship links RT to the sponsor chosen in the combo.
-                    if (MyUtil.ToInt(cbMuhramRelationship.SelectedValue) != 15) // it is not group females
+                    if (MyUtil.ToInt(cbMuhramRelationship.SelectedValue) != (int)Relationship.Notrelated) // it is not group females
                     {
                         myRow["RT"] = MyUtil.ToInt(cbSponsorFirstName.SelectedValue);
                     }
@@ -318,7 +318,7 @@ namespace TurkeyOffline2011
                 }
                 // With language 1 the main text boxes hold Arabic and the Alt boxes English, so
                 // the argument order to FirstArabicName and FirstEnglishName is swapped.
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                 {
                     myRow["AFN"] = MyUtil.FirstArabicName(firstName, firstNameAlt);
                     myRow["ALN"] = MyUtil.FirstArabicName(lastName, lastNameAlt);
@@ -416,7 +416,7 @@ namespace TurkeyOffline2011
                 // This block runs after both a successful and a failed write, so the group notice
                 // and AdjustCounts also follow a failure. The validation and gender checks return
                 // before the try and skip it.
-                if (MyUtil.ToInt(myRow["RR"].ToString().Trim()) == 15) // it is group females
+                if (MyUtil.ToInt(myRow["RR"].ToString().Trim()) == (int)Relationship.Notrelated) // it is group females
                 {
                     MessageBox.Show(this, "This mutamer will be saved as Osbat Nessa هذه المعتمرة سوف تخزن كعصبة نساء",
                               SystemMessages.infoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -561,7 +561,7 @@ namespace TurkeyOffline2011
             {
                 // Same language swap as in SaveMutamerRecord: with language 1, the main boxes fill
                 // the Arabic columns.
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                 {
                     CompanionRow["AFN"] = tbCFirstName.Text;
                     CompanionRow["AFAN"] = tbCSecondName.Text;

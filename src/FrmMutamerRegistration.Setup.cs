@@ -173,7 +173,7 @@ namespace TurkeyOffline2011
 
                     DataRow drSponsor = dtSponsors.NewRow();
                     String fullname;
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                         fullname = Components.MyUtil.FirstArabicName(dvSponsors.Table.Rows[i]["AFN"], dvSponsors.Table.Rows[i]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvSponsors.Table.Rows[i]["ALN"], dvSponsors.Table.Rows[i]["LN"]);
                     else
                         fullname = Components.MyUtil.FirstEnglishName(dvSponsors.Table.Rows[i]["FN"], dvSponsors.Table.Rows[i]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvSponsors.Table.Rows[i]["LN"], dvSponsors.Table.Rows[i]["ALN"]);
@@ -496,7 +496,7 @@ namespace TurkeyOffline2011
                 for (int i = 0; i < dvMutamers.Count; i++)
                 {
                     string sMutamerName;
-                    if (Globals.m_Configuration.Language == 1)
+                    if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                         sMutamerName = Components.MyUtil.FirstArabicName(dvMutamers[i]["AFN"], dvMutamers[i]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvMutamers[i]["ALN"], dvMutamers[i]["LN"]);
                     else
                         sMutamerName = Components.MyUtil.FirstEnglishName(dvMutamers[i]["FN"], dvMutamers[i]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvMutamers[i]["LN"], dvMutamers[i]["ALN"]);
@@ -517,7 +517,7 @@ namespace TurkeyOffline2011
                         if (!dvMutamers[i]["II"].Equals(dvCompanions[j]["II"]))
                         {
                             //Companion Node
-                            if (Globals.m_Configuration.Language == 1)
+                            if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                                 sMutamerName = Components.MyUtil.FirstArabicName(dvCompanions[j]["AFN"], dvCompanions[j]["FN"]) + " " + Components.MyUtil.FirstArabicName(dvCompanions[j]["ALN"], dvCompanions[j]["LN"]);
                             else
                                 sMutamerName = Components.MyUtil.FirstEnglishName(dvCompanions[j]["FN"], dvCompanions[j]["AFN"]) + " " + Components.MyUtil.FirstEnglishName(dvCompanions[j]["LN"], dvCompanions[j]["ALN"]);
@@ -572,11 +572,11 @@ namespace TurkeyOffline2011
                 item.SubItems.Add(this.MutamerRow["ALN"].ToString());
 
                 // Language 1 selects the _AR name columns; any other value selects _LA.
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.SELDARIO_GENDER.FindByG_CODE(Components.MyUtil.ToInt(MutamerRow["G"]))["G_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.SELDARIO_GENDER.FindByG_CODE(Components.MyUtil.ToInt(MutamerRow["G"]))["G_NAME_LA"].ToString());
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.SELDARIO_SOCIAL_STATE.FindByS_CODE(int.Parse(this.MutamerRow["MS"].ToString()))["S_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.SELDARIO_SOCIAL_STATE.FindByS_CODE(int.Parse(this.MutamerRow["MS"].ToString()))["S_NAME_LA"].ToString());
@@ -584,7 +584,7 @@ namespace TurkeyOffline2011
                 // The casts match the key types of each lookup table's FindBy method. A code with
                 // no lookup row makes FindBy return null, and the exception is reported by the
                 // catch.
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.SELDARIO_EDUCATION.FindByE_CODE((short)MyUtil.ToInt(MutamerRow["EL"]))["E_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.SELDARIO_EDUCATION.FindByE_CODE((short)MyUtil.ToInt(MutamerRow["EL"]))["E_NAME_LA"].ToString());
@@ -592,20 +592,20 @@ namespace TurkeyOffline2011
                 item.SubItems.Add(this.MutamerRow["MNR"].ToString());
                 item.SubItems.Add(this.MutamerRow["CAC"].ToString());
 
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.GALMEBEX_NATIONALITIES.FindByNT_NO((decimal)MyUtil.ToInt(MutamerRow["CACO"]))["NT_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.GALMEBEX_NATIONALITIES.FindByNT_NO((decimal)MyUtil.ToInt(MutamerRow["CACO"]))["NT_NAME_LA"].ToString());
                 item.SubItems.Add(this.MutamerRow["DB"].ToString());
                 item.SubItems.Add(this.MutamerRow["CB"].ToString());
 
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.GALMEBEX_NATIONALITIES.FindByNT_NO((decimal)MyUtil.ToInt(MutamerRow["COB"]))["NT_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.GALMEBEX_NATIONALITIES.FindByNT_NO((decimal)MyUtil.ToInt(MutamerRow["COB"]))["NT_NAME_LA"].ToString());
                 item.SubItems.Add(this.MutamerRow["PN"].ToString());
                 item.SubItems.Add(this.MutamerRow["RT"].ToString());
-                if (Globals.m_Configuration.Language == 1)
+                if (Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
                     item.SubItems.Add(this.dsLookups.SELDARIO_RELATIONSHIPS.FindByR_CODE((decimal)MyUtil.ToInt(MutamerRow["RR"]))["R_NAME_AR"].ToString());
                 else
                     item.SubItems.Add(this.dsLookups.SELDARIO_RELATIONSHIPS.FindByR_CODE((decimal)MyUtil.ToInt(MutamerRow["RR"]))["R_NAME_LA"].ToString());

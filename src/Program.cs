@@ -28,7 +28,7 @@ namespace TurkeyOffline2011
                 
                 // A stored language of 1 selects Arabic; the other stored value, 2, selects
                 // English.
-                switch (gc.Language == 1 ? SelectedLanguage.Arabic : SelectedLanguage.English)
+                switch (gc.Language == (int)SelectedLanguage.Arabic ? SelectedLanguage.Arabic : SelectedLanguage.English)
                 {
                     case SelectedLanguage.Arabic:
                         // The UI culture is built with new CultureInfo so that it can be changed;

@@ -142,7 +142,7 @@ namespace TurkeyOffline2011.Components
                     DataSetSettings.SettingsRow row = (DataSetSettings.SettingsRow)dsSet.Settings.Rows[0];
                     // Any stored value other than 1, including a missing or unreadable one (ToInt
                     // falls back to 2), becomes 2, so Language is only ever 1 or 2.
-                    m_Language = (MyUtil.ToInt(row.m_Language,2)==1)? 1:2;
+                    m_Language = (int)(MyUtil.ToInt(row.m_Language, (int)SelectedLanguage.English) == (int)SelectedLanguage.Arabic ? SelectedLanguage.Arabic : SelectedLanguage.English);
                     DefaultTitle = MyUtil.ToString(row.DefaultTitle);
                     DefaultEducation = MyUtil.ToString(row.DefaultEducation);
                     DefaultNationality = MyUtil.ToString(row.DefaultNationality);

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Windows.Forms;
 using TurkeyOffline2011.Components;
 using TurkeyOffline2011.Properties;
+using TurkeyOffline2011.Util;
 
 namespace TurkeyOffline2011.Components
 {
@@ -186,7 +187,7 @@ namespace TurkeyOffline2011.Components
         public static String GetDbName(string fieldName)
         {
             AppConfig config = new AppConfig();
-            if (config.Language == 1)
+            if (config.Language == (int)SelectedLanguage.Arabic)
                 return fieldName + "_AR";
             else
                 return fieldName + "_LA";
@@ -359,12 +360,12 @@ namespace TurkeyOffline2011.Components
             // setting rejects all non-blank text.
             if (str.Trim() == "")
                 return true; 
-            if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == 1)
+            if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
             {
                 if (IsValidEnglishName(str))
                     return true;
             }
-            else if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == 2)
+            else if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == (int)SelectedLanguage.English)
             {
                 if (IsValidArabicName(str))
                     return true;
@@ -381,12 +382,12 @@ namespace TurkeyOffline2011.Components
             // non-blank text.
             if (str.Trim() == "")
                 return true;
-            if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == 1)
+            if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic)
             {
                 if (IsValidArabicName(str))
                     return true;
             }
-            else if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == 2)
+            else if (TurkeyOffline2011.Util.Globals.m_Configuration.Language == (int)SelectedLanguage.English)
             {
                 if (IsValidEnglishName(str))
                     return true;

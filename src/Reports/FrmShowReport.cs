@@ -151,7 +151,7 @@ namespace TurkeyOffline2011.Reports
 
             // Language 1 selects the "_ar" layout; any other value falls back to the default
             // layout.
-            String reportName = Globals.m_Configuration.Language == 1 ? "rep_crmofa_ar.rdlc" : "rep_crmofa.rdlc";
+            String reportName = Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic ? "rep_crmofa_ar.rdlc" : "rep_crmofa.rdlc";
 
             // The report file must sit beside the executable, whose name must be exactly
             // "turkeyoffline2011.exe". The whole path is lowercased first, so
@@ -270,7 +270,7 @@ namespace TurkeyOffline2011.Reports
                     dsReport.MUTAMERS_SEC.Rows.Add(row);
                 }
 
-                String reportName = Globals.m_Configuration.Language == 1 ? "rep_security_ar.rdlc" : "rep_security.rdlc";
+                String reportName = Globals.m_Configuration.Language == (int)SelectedLanguage.Arabic ? "rep_security_ar.rdlc" : "rep_security.rdlc";
 
                 // The security layout is found the same way: the lowercased executable path with
                 // the file name swapped for the layout name.
