@@ -6,11 +6,8 @@ namespace TurkeyOffline2011
     using System.Drawing;
     using System.Globalization;
     using System.Resources;
-    using System.Text.RegularExpressions;
     using System.Threading;
     using System.Windows.Forms;
-
-    using Microsoft.Reporting.WinForms;
 
     using TurkeyOffline2011.Components;
     using TurkeyOffline2011.DAL;
@@ -179,7 +176,7 @@ namespace TurkeyOffline2011
             DateTime now = DateTime.Now;
             // TotalDays includes the time of day. For example, a picker value of today at 18:00
             // checked at 10:00 gives about -0.33, so it is rejected like any future date.
-            elapsed = ((TimeSpan)now.Subtract(this.tbBirthDate.Value)).TotalDays;
+            elapsed = now.Subtract(this.tbBirthDate.Value).TotalDays;
             if (elapsed < 0)
             {
                 this.eProvider.SetError(this.tbBirthDate, SystemMessages.errMsg09);
@@ -271,9 +268,6 @@ namespace TurkeyOffline2011
                         || MyUtil.ToInt(this.cbMuhramRelationship.SelectedValue.ToString().Trim()) == (int)Relationship.Notrelated)
                     {
                         backcolor = SystemColors.ControlLightLight;
-                        this.cbSponsorFirstName.Enabled = false;
-                        this.cbSponsorFirstName.BackColor = backcolor;
-                        this.cbSponsorFirstName.Visible = false;
                         this.cbSponsorFirstName.Enabled = false;
                         this.cbSponsorFirstName.BackColor = backcolor;
                         this.cbSponsorFirstName.Visible = false;
@@ -443,8 +437,6 @@ namespace TurkeyOffline2011
                     this.SetToolBar(true, false, false, true);
                     this.SetCompanionButtons(false, false, false, false);
                     this.CompanionRow = null;
-                    this.SetToolBar(true, false, false, true);
-                    this.SetCompanionButtons(false, false, false, false);
                     if (this.rbFemale.Checked)
                     {
                         this.rbFemale.Checked = true;
@@ -475,7 +467,6 @@ namespace TurkeyOffline2011
                         this.rbMale.Visible = true;
                         this.rbMale.Checked = true;
                         this.rbFemale.Checked = false;
-                        this.gbMuhram.Enabled = true;
                         this.gbMuhram.Enabled = true;
                     }
 
@@ -862,7 +853,6 @@ namespace TurkeyOffline2011
 
                     MyUtil.ShowMessageBox(SystemMessages.confMsg2);
                     this.c_ToSave = false;
-                    this.IsSaved = true;
                     // The tree is rebuilt from the saved data rather than patched.
                     this.InitializeTreeView();
                     this.AdjustCounts();
@@ -1136,7 +1126,6 @@ namespace TurkeyOffline2011
         private void btnPrint_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            DataSetMutamers dSetMutamers = this.dsMutamers;
 
             var frmReportSelector = new frmReportSelector();
             // The report is built only when the selector returns OK. It is shown without blocking,
@@ -1144,7 +1133,7 @@ namespace TurkeyOffline2011
             if (frmReportSelector.ShowDialog() == DialogResult.OK)
             {
                 var report = new FrmShowReport(
-                    dSetMutamers, this.dsLookups, 0, frmReportSelector.ReportSelected);
+                    this.dsMutamers, this.dsLookups, 0, frmReportSelector.ReportSelected);
                 report.Show();
             }
 

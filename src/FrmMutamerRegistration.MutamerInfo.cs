@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 using TurkeyOffline2011.Components;
 using TurkeyOffline2011.Properties;
-using Microsoft.Reporting.WinForms;
 using TurkeyOffline2011.Util;
 
 namespace TurkeyOffline2011
@@ -90,7 +88,6 @@ namespace TurkeyOffline2011
             // A cleared form starts as male with no muhram, matching the radio buttons set just
             // above.
             HaveMuhram = false;
-            gbMuhram.Enabled = true;
             gbMuhram.Enabled = true;
 
             cbSponsorFirstName.Text = "";
@@ -226,7 +223,6 @@ namespace TurkeyOffline2011
             if (MyUtil.ToBoolean(MutamerRow["IM"], false))
             {
                 HaveMuhram = true;
-                gbMuhram.Enabled = true;
                 gbMuhram.Enabled = true;
                 // RR and RT fall back to -1 when unreadable. RT is the same column
                 // GetMutamerCompanion matches against a traveller's II.

@@ -185,7 +185,7 @@ namespace TurkeyOffline2011
                 {
                     if (MyUtil.ToInt(myRow["G"].ToString().Trim()) == 1)
                     {
-                        m_Mutamers.ApplyFilter("DSN = " + 0 + " AND " + "RT = " + myRow["II"], "");
+                        m_Mutamers.ApplyFilter("DSN = 0 AND RT = " + myRow["II"], "");
                         if (dvMutamers.Count > 0)
                         {
                             MyUtil.ShowErrorMessage(SystemMessages.errMsg66);

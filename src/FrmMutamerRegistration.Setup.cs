@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TurkeyOffline2011.Components;
 using TurkeyOffline2011.DAL;
 using TurkeyOffline2011.Util;
-using Microsoft.Reporting.WinForms;
 using TurkeyOffline2011.Properties;
 using System.Resources;
 namespace TurkeyOffline2011

@@ -125,13 +125,13 @@ namespace TurkeyOffline2011.Components
         /// </summary>
         public bool LoadConfig()
         {
-            bool Config = true;
+            bool loaded = true;
             try
             {
                 DataSetSettings dsSet = new DataSetSettings();
                 // When the file is missing, an empty settings file is written, so no row is read
                 // and the defaults stay unset until saved.
-                if (File.Exists(settPath) == true)
+                if (File.Exists(settPath))
                     dsSet.ReadXml(settPath);
                 else
                     dsSet.WriteXml(settPath);
@@ -158,9 +158,9 @@ namespace TurkeyOffline2011.Components
             {
                 // Any exception during reading makes this return false; fields already assigned
                 // before the failure keep their new values.
-                Config = false;
+                loaded = false;
             }
-            return Config;
+            return loaded;
         }
 
 
@@ -170,8 +170,8 @@ namespace TurkeyOffline2011.Components
             try
             {
                 DataSetSettings dsSaveSett = new DataSetSettings();
-                if (File.Exists(settPath) == true)
-                    File.Delete((settPath));
+                if (File.Exists(settPath))
+                    File.Delete(settPath);
                 
                 // Only one row is written, matching LoadConfig, which reads only row 0.
                 DataSetSettings.SettingsRow row = (DataSetSettings.SettingsRow)dsSaveSett.Settings.NewRow();

@@ -39,14 +39,12 @@ namespace TurkeyOffline2011.Components
 
         public static bool LoadMutamers(DataSetMutamers dsMutamers, string file)
         {
-            Crypto cryptoWO = new Crypto();
-            return cryptoWO.LoadMutamers(dsMutamers, file, false);
+            return new Crypto().LoadMutamers(dsMutamers, file, false);
         }
 
         public static bool SaveMutamers(DataSetMutamers dsMutamers, string filePath)
         {
-            Crypto cryptoWO = new Crypto();
-            return cryptoWO.SaveMutamers(dsMutamers, filePath, false);
+            return new Crypto().SaveMutamers(dsMutamers, filePath, false);
         }
 
         public static bool ValidateLookupsVersion(DataSetLookups lookups, string currVersion)

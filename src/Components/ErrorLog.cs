@@ -43,9 +43,8 @@ namespace TurkeyOffline2011.Components
 				m_Initialized = true;
 				AppendHeader();
 			}
-			catch(Exception ex)
+			catch
 			{
-				string msg = ex.Message;
 			}
 			// Returns false if the file could not be opened; Log and AppendHeader then write
 			// nothing.

@@ -334,16 +334,11 @@ namespace TurkeyOffline2011.Components
             
             // If any one of these characters appears anywhere in str, it fails.
             string allChars = "^-_=..*|,\":!‘؛<>[]{}`';()&$#%@~ّ~َ÷‘:|+؟?/][’ٌـ";
-            bool ret;
-            char ch;
-
             for (int i = 0; i < allChars.Length; i++)
             {
-                ch = allChars[i];
-                if (str.Contains(ch.ToString()))
+                if (str.Contains(allChars[i].ToString()))
                 {
-                    ret = false;
-                    return ret;
+                    return false;
                 }
             }
 
@@ -401,8 +396,6 @@ namespace TurkeyOffline2011.Components
         public static bool DoesNotContainInt(string str)
         {
             if (str.Trim() == "")
-                return true;
-            if (str.Trim().Length == 0)
                 return true;
 
             // Only ASCII digits are checked.
