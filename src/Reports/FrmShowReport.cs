@@ -107,44 +107,44 @@ namespace TurkeyOffline2011.Reports
             DS_REPORT dsReport = new DS_REPORT();
 
             DS_REPORT.MUTAMERSRow row;
-            foreach (DataSetMutamers.MUTAMERSRow bs in dsMutamers.MUTAMERS.Rows)
+            foreach (DataSetMutamers.MUTAMERSRow mutamer in dsMutamers.MUTAMERS.Rows)
             {
                 row = dsReport.MUTAMERS.NewMUTAMERSRow();
-                row.AFAN = bs.AFAN;
-                row.AFN = bs.AFN;
-                row.ALN = bs.ALN;
-                row.AMN = bs.AMN;
-                row.DB = bs.DB;
-                row.DE = bs.DE;
-                row.DI = bs.DI;
-                row.FN = bs.FN;
-                row.LN = bs.LN;
-                row.MN = bs.MN;
-                row.G = bs.G;
-                row.N = bs.N;
-                row.MIG = bs.MIG;
-                row.CAC = bs.CAC;
-                row.CACN = bs.CACN;
-                row.CACO = bs.CACO;
-                row.EL = bs.EL;
-                row.CBN = bs.CBN;
-                row.CB = bs.CB;
-                row.CIA = bs.CIA;
-                row.COB = bs.COB;
-                row.J = bs.J;
-                row.FAN = bs.FAN;
-                row.CIAT = bs.CIAT;
+                row.AFAN = mutamer.AFAN;
+                row.AFN = mutamer.AFN;
+                row.ALN = mutamer.ALN;
+                row.AMN = mutamer.AMN;
+                row.DB = mutamer.DB;
+                row.DE = mutamer.DE;
+                row.DI = mutamer.DI;
+                row.FN = mutamer.FN;
+                row.LN = mutamer.LN;
+                row.MN = mutamer.MN;
+                row.G = mutamer.G;
+                row.N = mutamer.N;
+                row.MIG = mutamer.MIG;
+                row.CAC = mutamer.CAC;
+                row.CACN = mutamer.CACN;
+                row.CACO = mutamer.CACO;
+                row.EL = mutamer.EL;
+                row.CBN = mutamer.CBN;
+                row.CB = mutamer.CB;
+                row.CIA = mutamer.CIA;
+                row.COB = mutamer.COB;
+                row.J = mutamer.J;
+                row.FAN = mutamer.FAN;
+                row.CIAT = mutamer.CIAT;
                 // Nullable fields are copied only when set, because the typed getter throws on
                 // DBNull. Skipped fields stay DBNull in the report row.
-                if (!bs.IsMOFANull())
-                    row.MOFA = bs.MOFA;
-                if (!bs.IsMNRNull())
-                    row.MNR = bs.MNR;
-                if (!bs.IsRRNull())
-                    row.RR = bs.RR;
-                if (!bs.IsRTNull())
-                    row.RT = bs.RT;
-                row.PN = bs.PN;
+                if (!mutamer.IsMOFANull())
+                    row.MOFA = mutamer.MOFA;
+                if (!mutamer.IsMNRNull())
+                    row.MNR = mutamer.MNR;
+                if (!mutamer.IsRRNull())
+                    row.RR = mutamer.RR;
+                if (!mutamer.IsRTNull())
+                    row.RT = mutamer.RT;
+                row.PN = mutamer.PN;
 
                 dsReport.MUTAMERS.Rows.Add(row);
             }
@@ -174,8 +174,8 @@ namespace TurkeyOffline2011.Reports
 
             // This name must match the dataset name declared in the .rdlc, or the report finds no
             // data.
-            ReportDataSource RDS = new ReportDataSource("DS_REPORT_MUTAMERS", dsReport.MUTAMERS);
-            reportViewer1.LocalReport.DataSources.Add(RDS);
+            ReportDataSource dataSource = new ReportDataSource("DS_REPORT_MUTAMERS", dsReport.MUTAMERS);
+            reportViewer1.LocalReport.DataSources.Add(dataSource);
 
             reportViewer1.RefreshReport();
 
@@ -230,42 +230,42 @@ namespace TurkeyOffline2011.Reports
                 DS_REPORT dsReport = new DS_REPORT();
 
                 DS_REPORT.MUTAMERS_SECRow row;
-                foreach (DataSetMutamers.MUTAMERSRow bs in dsMutamers.MUTAMERS.Rows)
+                foreach (DataSetMutamers.MUTAMERSRow mutamer in dsMutamers.MUTAMERS.Rows)
                 {
                     row = dsReport.MUTAMERS_SEC.NewMUTAMERS_SECRow();
-                    row.AFAN = bs.AFAN;
-                    row.AFN = bs.AFN;
-                    row.ALN = bs.ALN;
-                    row.AMN = bs.AMN;
-                    row.DB = bs.DB;
-                    row.DE = bs.DE;
-                    row.DI = bs.DI;
-                    row.FN = bs.FN;
-                    row.LN = bs.LN;
-                    row.MN = bs.MN;
-                    row.G = bs.G;
-                    row.N = bs.N;
-                    row.MIG = bs.MIG;
-                    row.CAC = bs.CAC;
-                    row.CACN = bs.CACN;
-                    row.CACO = bs.CACO;
-                    row.EL = bs.EL;
-                    row.CBN = bs.CBN;
-                    row.CB = bs.CB;
-                    row.CIA = bs.CIA;
-                    row.COB = bs.COB;
-                    row.CIAT = bs.CIAT;
-                    row.J = bs.J;
-                    row.FAN = bs.FAN;
-                    if (!bs.IsMOFANull())
-                        row.MOFA = bs.MOFA;
-                    if (!bs.IsMNRNull())
-                        row.MNR = bs.MNR;
-                    if (!bs.IsRRNull())
-                        row.RR = bs.RR;
-                    if (!bs.IsRTNull())
-                        row.RT = bs.RT;
-                    row.PN = bs.PN;
+                    row.AFAN = mutamer.AFAN;
+                    row.AFN = mutamer.AFN;
+                    row.ALN = mutamer.ALN;
+                    row.AMN = mutamer.AMN;
+                    row.DB = mutamer.DB;
+                    row.DE = mutamer.DE;
+                    row.DI = mutamer.DI;
+                    row.FN = mutamer.FN;
+                    row.LN = mutamer.LN;
+                    row.MN = mutamer.MN;
+                    row.G = mutamer.G;
+                    row.N = mutamer.N;
+                    row.MIG = mutamer.MIG;
+                    row.CAC = mutamer.CAC;
+                    row.CACN = mutamer.CACN;
+                    row.CACO = mutamer.CACO;
+                    row.EL = mutamer.EL;
+                    row.CBN = mutamer.CBN;
+                    row.CB = mutamer.CB;
+                    row.CIA = mutamer.CIA;
+                    row.COB = mutamer.COB;
+                    row.CIAT = mutamer.CIAT;
+                    row.J = mutamer.J;
+                    row.FAN = mutamer.FAN;
+                    if (!mutamer.IsMOFANull())
+                        row.MOFA = mutamer.MOFA;
+                    if (!mutamer.IsMNRNull())
+                        row.MNR = mutamer.MNR;
+                    if (!mutamer.IsRRNull())
+                        row.RR = mutamer.RR;
+                    if (!mutamer.IsRTNull())
+                        row.RT = mutamer.RT;
+                    row.PN = mutamer.PN;
 
                     dsReport.MUTAMERS_SEC.Rows.Add(row);
                 }
@@ -288,8 +288,8 @@ namespace TurkeyOffline2011.Reports
                     }
                 }
 
-                ReportDataSource RDS = new ReportDataSource("DS_REPORT_MUTAMERS_SEC", dsReport.MUTAMERS_SEC);
-                reportViewer1.LocalReport.DataSources.Add(RDS);
+                ReportDataSource dataSource = new ReportDataSource("DS_REPORT_MUTAMERS_SEC", dsReport.MUTAMERS_SEC);
+                reportViewer1.LocalReport.DataSources.Add(dataSource);
 
                 reportViewer1.RefreshReport();
 
